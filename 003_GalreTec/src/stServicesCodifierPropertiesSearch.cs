@@ -1,0 +1,4 @@
+using System; using System.Text; using System.Collections.Generic; namespace GalreTec{ 	//Локально-временная таблица для данных
+	//возвращаемых с клиентской части из методов IServices xml-schema "strategyVPSelect_1.xsd"
+	//при выполнении методов SelectServiceCodifierProperties
+	public struct stServicesCodifierPropertiesSearch {public const int ID_CDFR_LIST = 0;public const int ID_CDFR_VAL = 1;public const int ID_CDFR_CLLCTN = 2;public const int VALUE = 3;}}

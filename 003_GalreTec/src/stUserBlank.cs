@@ -1,0 +1,4 @@
+using System;using System.Text;using System.Collections.Generic;namespace GalreTec.Admin { 	//Локально-временная таблица для данных
+//возвращаемых с клиентской части из методов IAdmin xml-schema "usersBlank_1.xsd"
+//при выполнении методов UpdateUser
+public struct stUserBlank {public const int ID_DPT = 1;public const int ID = 2;public const int JUST_ID_DPT = 3;public const int JUST_ID = 4;public const int LOG_IN = 5;public const int NAME = 6;public const int ID_SRC_GROUP = 7;public const int ID_TPPS = 8;public const int IDM_SUBJ = 9;public const int SUBJ_TXT = 10;public const int IDM_DOC = 11;public const int IS_ENABLED = 12;public const int CONTACT_INFO = 13;public const int COMMENTS = 14;public const int EASY_ACTIVATE = 15;public const int EASY_PASSWORD = 16;public const int ID_SRC_SYS = 17;public const int ID_FRMTEN10 = 18;public const int ID_USTP = 19;public const int EMAIL = 20;public const int EMAIL_DELIVERY = 21;public const int EMAIL_TO = 22;}}
