@@ -18,7 +18,7 @@ public struct stPersonSearch {
 	public const int FIRSTNAME = 4;
 	public const int MIDDLENAME = 5;
 	public const int LASTNAME = 6;
-	public const int BIRTH_DATE = 7;	
+	public const int BIRTHDATE = 7;	
 	public const int LANDID = 8;
 	public const int ADDRESSFID = 9;
 	public const int ADDRESSFTEXT = 10;

@@ -45,9 +45,10 @@ namespace GalreTec
 
       public static byte[] Decrypt(byte[] data, string password)
       {
-         BinaryReader reader = new BinaryReader(InternalDecrypt(data, password));
+         MemoryStream result = new MemoryStream();
+         InternalDecrypt(data, password).CopyTo(result);
 
-         return reader.ReadBytes((int)reader.BaseStream.Length);
+         return result.ToArray();
       }
 
 

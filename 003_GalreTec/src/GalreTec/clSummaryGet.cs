@@ -1,9 +1,4 @@
 using GalreTec.DataModel.Substances.Blanks;
-using FermionFramework.Classes;
-using FermionFramework.Classes.Common.LOG;
-using FermionFramework.Classes.Common.STAT;
-using FermionFramework.Infrastructure.LOG;
-using FermionFramework.Metadata;
 using System;
 using System.Text;
 
@@ -87,11 +82,11 @@ namespace GalreTec
                             var sb = new StringBuilder();
                             sb.AppendFormat("{0}{1}{2}{3}{4}{5}"
                                             , aData[4] //Наименование
-                                            , string.IsNullOrEmpty(aData[5]) ? string.Empty : ", " + aData[4]
-                                            , string.IsNullOrEmpty(aData[7]) ? string.Empty : ", " + aData[6]
-                                            , string.IsNullOrEmpty(aData[9]) ? string.Empty : ", " + aData[8]
+                                            , string.IsNullOrEmpty(aData[5]) ? string.Empty : ", " + aData[5]
+                                            , string.IsNullOrEmpty(aData[7]) ? string.Empty : ", " + aData[7]
+                                            , string.IsNullOrEmpty(aData[9]) ? string.Empty : ", " + aData[9]
                                             , string.IsNullOrEmpty(aData[12]) ? string.Empty : ", " + aData[12]
-                                            , string.IsNullOrEmpty(aData[14]) ? string.Empty : ", " + aData[13]);
+                                            , string.IsNullOrEmpty(aData[14]) ? string.Empty : ", " + aData[14]);
                             sResult = sb.ToString();
                         }
                         break;

@@ -1,4 +1,3 @@
-using OraDB;
 using NLog;
 
 namespace GalreTec.Admin

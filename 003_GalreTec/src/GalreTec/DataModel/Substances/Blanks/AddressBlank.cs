@@ -1,4 +1,3 @@
-using GalreTec.DataModel.Substances.Values;
 using System.Runtime.Serialization;
 
 namespace GalreTec.DataModel.Substances.Blanks
@@ -8,7 +7,7 @@ namespace GalreTec.DataModel.Substances.Blanks
     /// Only [DataMember] properties are sent, in alphabetical order, and null values are omitted.
     /// </summary>
     [DataContract()]
-    public class AddressBlank : GalreTec.DataModel.Substances.Substance<GalreTec.DataModel.Substances.Structs.stAddressBlank>
+    public class AddressBlank : GalreTec.DataModel.Substances.Substance<GalreTec.stAddressBlank>
     {
         [DataMember(EmitDefaultValue = false)]
         public string ID { get; set; }

@@ -1,4 +1,3 @@
-using GalreTec.DataModel.Substances.Values;
 using System.Runtime.Serialization;
 
 namespace GalreTec.DataModel.Substances.Blanks
@@ -8,7 +7,7 @@ namespace GalreTec.DataModel.Substances.Blanks
     /// street, house or room. Null members are omitted.
     /// </summary>
     [DataContract()]
-    public class CityBlank : GalreTec.DataModel.Substances.Substance<GalreTec.DataModel.Substances.Structs.stCityBlank>
+    public class CityBlank : GalreTec.DataModel.Substances.Substance<GalreTec.stCityBlank>
     {
         [DataMember(EmitDefaultValue = false)]
         public string ID { get; set; }

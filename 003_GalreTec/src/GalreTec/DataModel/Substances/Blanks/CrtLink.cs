@@ -1,4 +1,3 @@
-using GalreTec.DataModel.Substances.Values;
 using System.Runtime.Serialization;
 
 namespace GalreTec.DataModel.Substances.Blanks
@@ -8,7 +7,7 @@ namespace GalreTec.DataModel.Substances.Blanks
     /// type code. Null members are left out of the message.
     /// </summary>
     [DataContract()]
-    public class CrtLink : GalreTec.DataModel.Substances.Substance<GalreTec.DataModel.Substances.Structs.stCrtLink>
+    public class CrtLink : GalreTec.DataModel.Substances.Substance<GalreTec.stCrtLink>
     {
         [DataMember(EmitDefaultValue = false)]
         public string ID { get; set; }

@@ -1,9 +1,6 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using FermionInterface;
 using System.Data.SqlClient;
-using FermionUtility;
-using GalreTec.Repository;
 
 namespace GalreTec.DataModel.Substances.Blanks
 {

@@ -1,8 +1,5 @@
-using FermionInterface;
 using System.Data.SqlClient;
-using FermionUtility;
 using System.ServiceModel;
-using GalreTec.Repository;
 
 namespace GalreTec.DataModel.Substances.Blanks
 {

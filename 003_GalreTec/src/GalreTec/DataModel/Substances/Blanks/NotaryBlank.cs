@@ -1,8 +1,5 @@
 using System.Runtime.Serialization;
-using FermionInterface;
 using System.Data.SqlClient;
-using FermionUtility;
-using GalreTec.Repository;
 
 namespace GalreTec.DataModel.Substances.Blanks
 {

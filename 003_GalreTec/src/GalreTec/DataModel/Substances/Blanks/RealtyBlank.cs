@@ -1,7 +1,4 @@
 using System.Runtime.Serialization;
-using FermionInterface;
-using FermionUtility;
-using GalreTec.Repository;
 
 namespace GalreTec.DataModel.Substances.Blanks
 {

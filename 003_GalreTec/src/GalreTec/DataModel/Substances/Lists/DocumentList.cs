@@ -1,4 +1,3 @@
-using GalreTec.DataModel.Substances.Values;
 using System.Runtime.Serialization;
 
 namespace GalreTec.DataModel.Substances.Lists
@@ -10,7 +9,7 @@ namespace GalreTec.DataModel.Substances.Lists
     /// moving lines in the source does not change the wire layout.
     /// </summary>
     [DataContract()]
-    public class DocumentList : GalreTec.DataModel.Substances.Substance<GalreTec.DataModel.Substances.Structs.stDocumentList>
+    public class DocumentList : GalreTec.DataModel.Substances.Substance<GalreTec.stDocumentList>
     {
         /// <summary>
         /// EmitDefaultValue = false leaves the element out when the value is null. An empty string

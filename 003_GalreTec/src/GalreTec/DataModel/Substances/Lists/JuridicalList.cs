@@ -1,4 +1,3 @@
-using GalreTec.DataModel.Substances.Values;
 using System.Runtime.Serialization;
 
 
@@ -10,7 +9,7 @@ namespace GalreTec.DataModel.Substances.Lists
     /// it local and never sends it.
     /// </summary>
     [DataContract()]
-    public class JuridicalList : GalreTec.DataModel.Substances.Substance<GalreTec.DataModel.Substances.Structs.stJuridicalList>
+    public class JuridicalList : GalreTec.DataModel.Substances.Substance<GalreTec.stJuridicalList>
     {
         [DataMember(EmitDefaultValue = false)]
         public string ID { get; set; }

@@ -1,4 +1,3 @@
-using GalreTec.DataModel.Substances.Values;
 
 namespace GalreTec.DataModel.Substances.Lists
 {
@@ -6,7 +5,7 @@ namespace GalreTec.DataModel.Substances.Lists
     /// No member has [DataMember], so EmitDefaultValue does not apply and null values are not left
     /// out the way they are in the other lists.
     /// </summary>
-    public class LandList : GalreTec.DataModel.Substances.Substance<GalreTec.DataModel.Substances.Structs.stLandList>
+    public class LandList : GalreTec.DataModel.Substances.Substance<GalreTec.stLandList>
     {
         public string ID { get; set; }
 

@@ -1,4 +1,3 @@
-using GalreTec.DataModel.Substances.Values;
 
 namespace GalreTec.DataModel.Substances.Lists
 {
@@ -6,7 +5,7 @@ namespace GalreTec.DataModel.Substances.Lists
     /// None of these members has a [DataMember] attribute, so the omit-when-null rule used by the
     /// other records does not apply here.
     /// </summary>
-    public class PaymentList : GalreTec.DataModel.Substances.Substance<GalreTec.DataModel.Substances.Structs.stPaymentList>
+    public class PaymentList : GalreTec.DataModel.Substances.Substance<GalreTec.stPaymentList>
     {
         /// <summary>
         /// This count is a string set by the caller. Nothing here ties it to the number of

@@ -1,4 +1,3 @@
-using GalreTec.DataModel.Substances.Values;
 using System.Runtime.Serialization;
 
 namespace GalreTec.DataModel.Substances.Lists
@@ -8,7 +7,7 @@ namespace GalreTec.DataModel.Substances.Lists
     /// alphabetical order. Null values are omitted and empty strings are sent.
     /// </summary>
     [DataContract()]
-    public class PersonList : GalreTec.DataModel.Substances.Substance<GalreTec.DataModel.Substances.Structs.stPersonList>
+    public class PersonList : GalreTec.DataModel.Substances.Substance<GalreTec.stPersonList>
     {
         [DataMember(EmitDefaultValue = false)]
         public string ID { get; set; }

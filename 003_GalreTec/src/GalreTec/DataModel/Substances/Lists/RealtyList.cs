@@ -1,4 +1,3 @@
-using GalreTec.DataModel.Substances.Values;
 using System.Runtime.Serialization;
 
 namespace GalreTec.DataModel.Substances.Lists
@@ -8,7 +7,7 @@ namespace GalreTec.DataModel.Substances.Lists
     /// renaming a property breaks compatibility with the service.
     /// </summary>
     [DataContract()]
-    public class RealtyList : GalreTec.DataModel.Substances.Substance<GalreTec.DataModel.Substances.Structs.stRealtyList>
+    public class RealtyList : GalreTec.DataModel.Substances.Substance<GalreTec.stRealtyList>
     {
         [DataMember(EmitDefaultValue = false)]
         public string ID { get; set; }

@@ -1,5 +1,4 @@
 using NLog;
-using OraDB;
 
 namespace GalreTec.Structs.Admin.Billing
 {
