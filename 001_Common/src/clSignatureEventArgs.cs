@@ -8,6 +8,15 @@ namespace Common
     /// </summary>
     public class clSignatureEventArgs : EventArgs
     {
+        /// <summary>
+        /// Вид операции: запрос на подпись или отправка подписанного ответа
+        /// </summary>
+        public enum OperationType : byte
+        {
+            mRequestForSign,
+            mResponseForSign
+        }
+
         public clSignatureEventArgs() { }
 
         /// <summary>

@@ -5,8 +5,6 @@ namespace Common.FermionService {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class FermionServiceClient : System.ServiceModel.ClientBase<IFermionService>, IFermionService {
         
         public string[][] mRequestAnswerFolderDelete(string idInPool, string directory) {

@@ -3,8 +3,6 @@
 namespace Common.FermionService {
     
     
-    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class FermionServiceClient : System.ServiceModel.ClientBase<IFermionService>, IFermionService {
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]

@@ -785,5 +785,592 @@ namespace Common.FermionService {
                         addressFrom,
                         body}, this.onEndmMailSendDelegate, this.onmMailSendCompletedDelegate, userState);
         }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        mRegistrationMailSendResponse IFermionService.mRegistrationMailSend(mRegistrationMailSendRequest request) {
+            return base.Channel.mRegistrationMailSend(request);
+        }
+        
+        public int mRegistrationMailSend(string addressFrom, string body, out string error) {
+            mRegistrationMailSendRequest inValue = new mRegistrationMailSendRequest();
+            inValue.addressFrom = addressFrom;
+            inValue.body = body;
+            mRegistrationMailSendResponse retVal = ((IFermionService)(this)).mRegistrationMailSend(inValue);
+            error = retVal.error;
+            return retVal.mRegistrationMailSendResult;
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult IFermionService.BeginmRegistrationMailSend(mRegistrationMailSendRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginmRegistrationMailSend(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginmRegistrationMailSend(string addressFrom, string body, System.AsyncCallback callback, object asyncState) {
+            mRegistrationMailSendRequest inValue = new mRegistrationMailSendRequest();
+            inValue.addressFrom = addressFrom;
+            inValue.body = body;
+            return ((IFermionService)(this)).BeginmRegistrationMailSend(inValue, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        mRegistrationMailSendResponse IFermionService.EndmRegistrationMailSend(System.IAsyncResult result) {
+            return base.Channel.EndmRegistrationMailSend(result);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public int EndmRegistrationMailSend(System.IAsyncResult result, out string error) {
+            mRegistrationMailSendResponse retVal = ((IFermionService)(this)).EndmRegistrationMailSend(result);
+            error = retVal.error;
+            return retVal.mRegistrationMailSendResult;
+        }
+        
+        private System.IAsyncResult OnBeginmRegistrationMailSend(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string addressFrom = ((string)(inValues[0]));
+            string body = ((string)(inValues[1]));
+            return this.BeginmRegistrationMailSend(addressFrom, body, callback, asyncState);
+        }
+        
+        private object[] OnEndmRegistrationMailSend(System.IAsyncResult result) {
+            string error = this.GetDefaultValueForInitialization<string>();
+            int retVal = this.EndmRegistrationMailSend(result, out error);
+            return new object[] {
+                    error,
+                    retVal};
+        }
+        
+        private void OnmRegistrationMailSendCompleted(object state) {
+            if ((this.mRegistrationMailSendCompleted != null)) {
+                InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
+                this.mRegistrationMailSendCompleted(this, new mRegistrationMailSendCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void mRegistrationMailSendAsync(string addressFrom, string body) {
+            this.mRegistrationMailSendAsync(addressFrom, body, null);
+        }
+        
+        public void mRegistrationMailSendAsync(string addressFrom, string body, object userState) {
+            if ((this.onBeginmRegistrationMailSendDelegate == null)) {
+                this.onBeginmRegistrationMailSendDelegate = new BeginOperationDelegate(this.OnBeginmRegistrationMailSend);
+            }
+            if ((this.onEndmRegistrationMailSendDelegate == null)) {
+                this.onEndmRegistrationMailSendDelegate = new EndOperationDelegate(this.OnEndmRegistrationMailSend);
+            }
+            if ((this.onmRegistrationMailSendCompletedDelegate == null)) {
+                this.onmRegistrationMailSendCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnmRegistrationMailSendCompleted);
+            }
+            base.InvokeAsync(this.onBeginmRegistrationMailSendDelegate, new object[] {
+                        addressFrom,
+                        body}, this.onEndmRegistrationMailSendDelegate, this.onmRegistrationMailSendCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        mPingResponse IFermionService.mPing(mPingRequest request) {
+            return base.Channel.mPing(request);
+        }
+        
+        public byte mPing(out string[][] errors) {
+            mPingRequest inValue = new mPingRequest();
+            mPingResponse retVal = ((IFermionService)(this)).mPing(inValue);
+            errors = retVal.errors;
+            return retVal.mPingResult;
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult IFermionService.BeginmPing(mPingRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginmPing(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginmPing(System.AsyncCallback callback, object asyncState) {
+            mPingRequest inValue = new mPingRequest();
+            return ((IFermionService)(this)).BeginmPing(inValue, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        mPingResponse IFermionService.EndmPing(System.IAsyncResult result) {
+            return base.Channel.EndmPing(result);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public byte EndmPing(System.IAsyncResult result, out string[][] errors) {
+            mPingResponse retVal = ((IFermionService)(this)).EndmPing(result);
+            errors = retVal.errors;
+            return retVal.mPingResult;
+        }
+        
+        private System.IAsyncResult OnBeginmPing(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            return this.BeginmPing(callback, asyncState);
+        }
+        
+        private object[] OnEndmPing(System.IAsyncResult result) {
+            string[][] errors = this.GetDefaultValueForInitialization<string[][]>();
+            byte retVal = this.EndmPing(result, out errors);
+            return new object[] {
+                    errors,
+                    retVal};
+        }
+        
+        private void OnmPingCompleted(object state) {
+            if ((this.mPingCompleted != null)) {
+                InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
+                this.mPingCompleted(this, new mPingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void mPingAsync() {
+            this.mPingAsync(null);
+        }
+        
+        public void mPingAsync(object userState) {
+            if ((this.onBeginmPingDelegate == null)) {
+                this.onBeginmPingDelegate = new BeginOperationDelegate(this.OnBeginmPing);
+            }
+            if ((this.onEndmPingDelegate == null)) {
+                this.onEndmPingDelegate = new EndOperationDelegate(this.OnEndmPing);
+            }
+            if ((this.onmPingCompletedDelegate == null)) {
+                this.onmPingCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnmPingCompleted);
+            }
+            base.InvokeAsync(this.onBeginmPingDelegate, null, this.onEndmPingDelegate, this.onmPingCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        mServicesNewSearchResponse IFermionService.mServicesNewSearch(mServicesNewSearchRequest request) {
+            return base.Channel.mServicesNewSearch(request);
+        }
+        
+        public string[][] mServicesNewSearch(string[] searchParams, string idInPool, out string[][] errors) {
+            mServicesNewSearchRequest inValue = new mServicesNewSearchRequest();
+            inValue.searchParams = searchParams;
+            inValue.idInPool = idInPool;
+            mServicesNewSearchResponse retVal = ((IFermionService)(this)).mServicesNewSearch(inValue);
+            errors = retVal.errors;
+            return retVal.mServicesNewSearchResult;
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult IFermionService.BeginmServicesNewSearch(mServicesNewSearchRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginmServicesNewSearch(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginmServicesNewSearch(string[] searchParams, string idInPool, System.AsyncCallback callback, object asyncState) {
+            mServicesNewSearchRequest inValue = new mServicesNewSearchRequest();
+            inValue.searchParams = searchParams;
+            inValue.idInPool = idInPool;
+            return ((IFermionService)(this)).BeginmServicesNewSearch(inValue, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        mServicesNewSearchResponse IFermionService.EndmServicesNewSearch(System.IAsyncResult result) {
+            return base.Channel.EndmServicesNewSearch(result);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public string[][] EndmServicesNewSearch(System.IAsyncResult result, out string[][] errors) {
+            mServicesNewSearchResponse retVal = ((IFermionService)(this)).EndmServicesNewSearch(result);
+            errors = retVal.errors;
+            return retVal.mServicesNewSearchResult;
+        }
+        
+        private System.IAsyncResult OnBeginmServicesNewSearch(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string[] searchParams = ((string[])(inValues[0]));
+            string idInPool = ((string)(inValues[1]));
+            return this.BeginmServicesNewSearch(searchParams, idInPool, callback, asyncState);
+        }
+        
+        private object[] OnEndmServicesNewSearch(System.IAsyncResult result) {
+            string[][] errors = this.GetDefaultValueForInitialization<string[][]>();
+            string[][] retVal = this.EndmServicesNewSearch(result, out errors);
+            return new object[] {
+                    errors,
+                    retVal};
+        }
+        
+        private void OnmServicesNewSearchCompleted(object state) {
+            if ((this.mServicesNewSearchCompleted != null)) {
+                InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
+                this.mServicesNewSearchCompleted(this, new mServicesNewSearchCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void mServicesNewSearchAsync(string[] searchParams, string idInPool) {
+            this.mServicesNewSearchAsync(searchParams, idInPool, null);
+        }
+        
+        public void mServicesNewSearchAsync(string[] searchParams, string idInPool, object userState) {
+            if ((this.onBeginmServicesNewSearchDelegate == null)) {
+                this.onBeginmServicesNewSearchDelegate = new BeginOperationDelegate(this.OnBeginmServicesNewSearch);
+            }
+            if ((this.onEndmServicesNewSearchDelegate == null)) {
+                this.onEndmServicesNewSearchDelegate = new EndOperationDelegate(this.OnEndmServicesNewSearch);
+            }
+            if ((this.onmServicesNewSearchCompletedDelegate == null)) {
+                this.onmServicesNewSearchCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnmServicesNewSearchCompleted);
+            }
+            base.InvokeAsync(this.onBeginmServicesNewSearchDelegate, new object[] {
+                        searchParams,
+                        idInPool}, this.onEndmServicesNewSearchDelegate, this.onmServicesNewSearchCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        mServicesUserSearchResponse IFermionService.mServicesUserSearch(mServicesUserSearchRequest request) {
+            return base.Channel.mServicesUserSearch(request);
+        }
+        
+        public string[][] mServicesUserSearch(int pIdDptUsr, int pIdUsr, int pMode, string idInPool, out string[][] errors) {
+            mServicesUserSearchRequest inValue = new mServicesUserSearchRequest();
+            inValue.pIdDptUsr = pIdDptUsr;
+            inValue.pIdUsr = pIdUsr;
+            inValue.pMode = pMode;
+            inValue.idInPool = idInPool;
+            mServicesUserSearchResponse retVal = ((IFermionService)(this)).mServicesUserSearch(inValue);
+            errors = retVal.errors;
+            return retVal.mServicesUserSearchResult;
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult IFermionService.BeginmServicesUserSearch(mServicesUserSearchRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginmServicesUserSearch(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginmServicesUserSearch(int pIdDptUsr, int pIdUsr, int pMode, string idInPool, System.AsyncCallback callback, object asyncState) {
+            mServicesUserSearchRequest inValue = new mServicesUserSearchRequest();
+            inValue.pIdDptUsr = pIdDptUsr;
+            inValue.pIdUsr = pIdUsr;
+            inValue.pMode = pMode;
+            inValue.idInPool = idInPool;
+            return ((IFermionService)(this)).BeginmServicesUserSearch(inValue, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        mServicesUserSearchResponse IFermionService.EndmServicesUserSearch(System.IAsyncResult result) {
+            return base.Channel.EndmServicesUserSearch(result);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public string[][] EndmServicesUserSearch(System.IAsyncResult result, out string[][] errors) {
+            mServicesUserSearchResponse retVal = ((IFermionService)(this)).EndmServicesUserSearch(result);
+            errors = retVal.errors;
+            return retVal.mServicesUserSearchResult;
+        }
+        
+        private System.IAsyncResult OnBeginmServicesUserSearch(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            int pIdDptUsr = ((int)(inValues[0]));
+            int pIdUsr = ((int)(inValues[1]));
+            int pMode = ((int)(inValues[2]));
+            string idInPool = ((string)(inValues[3]));
+            return this.BeginmServicesUserSearch(pIdDptUsr, pIdUsr, pMode, idInPool, callback, asyncState);
+        }
+        
+        private object[] OnEndmServicesUserSearch(System.IAsyncResult result) {
+            string[][] errors = this.GetDefaultValueForInitialization<string[][]>();
+            string[][] retVal = this.EndmServicesUserSearch(result, out errors);
+            return new object[] {
+                    errors,
+                    retVal};
+        }
+        
+        private void OnmServicesUserSearchCompleted(object state) {
+            if ((this.mServicesUserSearchCompleted != null)) {
+                InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
+                this.mServicesUserSearchCompleted(this, new mServicesUserSearchCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void mServicesUserSearchAsync(int pIdDptUsr, int pIdUsr, int pMode, string idInPool) {
+            this.mServicesUserSearchAsync(pIdDptUsr, pIdUsr, pMode, idInPool, null);
+        }
+        
+        public void mServicesUserSearchAsync(int pIdDptUsr, int pIdUsr, int pMode, string idInPool, object userState) {
+            if ((this.onBeginmServicesUserSearchDelegate == null)) {
+                this.onBeginmServicesUserSearchDelegate = new BeginOperationDelegate(this.OnBeginmServicesUserSearch);
+            }
+            if ((this.onEndmServicesUserSearchDelegate == null)) {
+                this.onEndmServicesUserSearchDelegate = new EndOperationDelegate(this.OnEndmServicesUserSearch);
+            }
+            if ((this.onmServicesUserSearchCompletedDelegate == null)) {
+                this.onmServicesUserSearchCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnmServicesUserSearchCompleted);
+            }
+            base.InvokeAsync(this.onBeginmServicesUserSearchDelegate, new object[] {
+                        pIdDptUsr,
+                        pIdUsr,
+                        pMode,
+                        idInPool}, this.onEndmServicesUserSearchDelegate, this.onmServicesUserSearchCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        mServicesAddUserResponse IFermionService.mServicesAddUser(mServicesAddUserRequest request) {
+            return base.Channel.mServicesAddUser(request);
+        }
+        
+        public int mServicesAddUser(int pIdDptUsr, int pIdUsr, int pMode, string[] servicesColl, string idInPool, out string[][] errors) {
+            mServicesAddUserRequest inValue = new mServicesAddUserRequest();
+            inValue.pIdDptUsr = pIdDptUsr;
+            inValue.pIdUsr = pIdUsr;
+            inValue.pMode = pMode;
+            inValue.servicesColl = servicesColl;
+            inValue.idInPool = idInPool;
+            mServicesAddUserResponse retVal = ((IFermionService)(this)).mServicesAddUser(inValue);
+            errors = retVal.errors;
+            return retVal.mServicesAddUserResult;
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult IFermionService.BeginmServicesAddUser(mServicesAddUserRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginmServicesAddUser(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginmServicesAddUser(int pIdDptUsr, int pIdUsr, int pMode, string[] servicesColl, string idInPool, System.AsyncCallback callback, object asyncState) {
+            mServicesAddUserRequest inValue = new mServicesAddUserRequest();
+            inValue.pIdDptUsr = pIdDptUsr;
+            inValue.pIdUsr = pIdUsr;
+            inValue.pMode = pMode;
+            inValue.servicesColl = servicesColl;
+            inValue.idInPool = idInPool;
+            return ((IFermionService)(this)).BeginmServicesAddUser(inValue, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        mServicesAddUserResponse IFermionService.EndmServicesAddUser(System.IAsyncResult result) {
+            return base.Channel.EndmServicesAddUser(result);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public int EndmServicesAddUser(System.IAsyncResult result, out string[][] errors) {
+            mServicesAddUserResponse retVal = ((IFermionService)(this)).EndmServicesAddUser(result);
+            errors = retVal.errors;
+            return retVal.mServicesAddUserResult;
+        }
+        
+        private System.IAsyncResult OnBeginmServicesAddUser(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            int pIdDptUsr = ((int)(inValues[0]));
+            int pIdUsr = ((int)(inValues[1]));
+            int pMode = ((int)(inValues[2]));
+            string[] servicesColl = ((string[])(inValues[3]));
+            string idInPool = ((string)(inValues[4]));
+            return this.BeginmServicesAddUser(pIdDptUsr, pIdUsr, pMode, servicesColl, idInPool, callback, asyncState);
+        }
+        
+        private object[] OnEndmServicesAddUser(System.IAsyncResult result) {
+            string[][] errors = this.GetDefaultValueForInitialization<string[][]>();
+            int retVal = this.EndmServicesAddUser(result, out errors);
+            return new object[] {
+                    errors,
+                    retVal};
+        }
+        
+        private void OnmServicesAddUserCompleted(object state) {
+            if ((this.mServicesAddUserCompleted != null)) {
+                InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
+                this.mServicesAddUserCompleted(this, new mServicesAddUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void mServicesAddUserAsync(int pIdDptUsr, int pIdUsr, int pMode, string[] servicesColl, string idInPool) {
+            this.mServicesAddUserAsync(pIdDptUsr, pIdUsr, pMode, servicesColl, idInPool, null);
+        }
+        
+        public void mServicesAddUserAsync(int pIdDptUsr, int pIdUsr, int pMode, string[] servicesColl, string idInPool, object userState) {
+            if ((this.onBeginmServicesAddUserDelegate == null)) {
+                this.onBeginmServicesAddUserDelegate = new BeginOperationDelegate(this.OnBeginmServicesAddUser);
+            }
+            if ((this.onEndmServicesAddUserDelegate == null)) {
+                this.onEndmServicesAddUserDelegate = new EndOperationDelegate(this.OnEndmServicesAddUser);
+            }
+            if ((this.onmServicesAddUserCompletedDelegate == null)) {
+                this.onmServicesAddUserCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnmServicesAddUserCompleted);
+            }
+            base.InvokeAsync(this.onBeginmServicesAddUserDelegate, new object[] {
+                        pIdDptUsr,
+                        pIdUsr,
+                        pMode,
+                        servicesColl,
+                        idInPool}, this.onEndmServicesAddUserDelegate, this.onmServicesAddUserCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        mServicesDelUserResponse IFermionService.mServicesDelUser(mServicesDelUserRequest request) {
+            return base.Channel.mServicesDelUser(request);
+        }
+        
+        public int mServicesDelUser(int pId, string idInPool, out string[][] errors) {
+            mServicesDelUserRequest inValue = new mServicesDelUserRequest();
+            inValue.pId = pId;
+            inValue.idInPool = idInPool;
+            mServicesDelUserResponse retVal = ((IFermionService)(this)).mServicesDelUser(inValue);
+            errors = retVal.errors;
+            return retVal.mServicesDelUserResult;
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult IFermionService.BeginmServicesDelUser(mServicesDelUserRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginmServicesDelUser(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginmServicesDelUser(int pId, string idInPool, System.AsyncCallback callback, object asyncState) {
+            mServicesDelUserRequest inValue = new mServicesDelUserRequest();
+            inValue.pId = pId;
+            inValue.idInPool = idInPool;
+            return ((IFermionService)(this)).BeginmServicesDelUser(inValue, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        mServicesDelUserResponse IFermionService.EndmServicesDelUser(System.IAsyncResult result) {
+            return base.Channel.EndmServicesDelUser(result);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public int EndmServicesDelUser(System.IAsyncResult result, out string[][] errors) {
+            mServicesDelUserResponse retVal = ((IFermionService)(this)).EndmServicesDelUser(result);
+            errors = retVal.errors;
+            return retVal.mServicesDelUserResult;
+        }
+        
+        private System.IAsyncResult OnBeginmServicesDelUser(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            int pId = ((int)(inValues[0]));
+            string idInPool = ((string)(inValues[1]));
+            return this.BeginmServicesDelUser(pId, idInPool, callback, asyncState);
+        }
+        
+        private object[] OnEndmServicesDelUser(System.IAsyncResult result) {
+            string[][] errors = this.GetDefaultValueForInitialization<string[][]>();
+            int retVal = this.EndmServicesDelUser(result, out errors);
+            return new object[] {
+                    errors,
+                    retVal};
+        }
+        
+        private void OnmServicesDelUserCompleted(object state) {
+            if ((this.mServicesDelUserCompleted != null)) {
+                InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
+                this.mServicesDelUserCompleted(this, new mServicesDelUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void mServicesDelUserAsync(int pId, string idInPool) {
+            this.mServicesDelUserAsync(pId, idInPool, null);
+        }
+        
+        public void mServicesDelUserAsync(int pId, string idInPool, object userState) {
+            if ((this.onBeginmServicesDelUserDelegate == null)) {
+                this.onBeginmServicesDelUserDelegate = new BeginOperationDelegate(this.OnBeginmServicesDelUser);
+            }
+            if ((this.onEndmServicesDelUserDelegate == null)) {
+                this.onEndmServicesDelUserDelegate = new EndOperationDelegate(this.OnEndmServicesDelUser);
+            }
+            if ((this.onmServicesDelUserCompletedDelegate == null)) {
+                this.onmServicesDelUserCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnmServicesDelUserCompleted);
+            }
+            base.InvokeAsync(this.onBeginmServicesDelUserDelegate, new object[] {
+                        pId,
+                        idInPool}, this.onEndmServicesDelUserDelegate, this.onmServicesDelUserCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        mCodifierValuesByCodifierIdGetResponse IFermionService.mCodifierValuesByCodifierIdGet(mCodifierValuesByCodifierIdGetRequest request) {
+            return base.Channel.mCodifierValuesByCodifierIdGet(request);
+        }
+        
+        public string[][][] mCodifierValuesByCodifierIdGet(ref string idCdfrList, string idInPool, out string[][] errors) {
+            mCodifierValuesByCodifierIdGetRequest inValue = new mCodifierValuesByCodifierIdGetRequest();
+            inValue.idCdfrList = idCdfrList;
+            inValue.idInPool = idInPool;
+            mCodifierValuesByCodifierIdGetResponse retVal = ((IFermionService)(this)).mCodifierValuesByCodifierIdGet(inValue);
+            idCdfrList = retVal.idCdfrList;
+            errors = retVal.errors;
+            return retVal.mCodifierValuesByCodifierIdGetResult;
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult IFermionService.BeginmCodifierValuesByCodifierIdGet(mCodifierValuesByCodifierIdGetRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginmCodifierValuesByCodifierIdGet(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginmCodifierValuesByCodifierIdGet(string idCdfrList, string idInPool, System.AsyncCallback callback, object asyncState) {
+            mCodifierValuesByCodifierIdGetRequest inValue = new mCodifierValuesByCodifierIdGetRequest();
+            inValue.idCdfrList = idCdfrList;
+            inValue.idInPool = idInPool;
+            return ((IFermionService)(this)).BeginmCodifierValuesByCodifierIdGet(inValue, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        mCodifierValuesByCodifierIdGetResponse IFermionService.EndmCodifierValuesByCodifierIdGet(System.IAsyncResult result) {
+            return base.Channel.EndmCodifierValuesByCodifierIdGet(result);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public string[][][] EndmCodifierValuesByCodifierIdGet(System.IAsyncResult result, out string idCdfrList, out string[][] errors) {
+            mCodifierValuesByCodifierIdGetResponse retVal = ((IFermionService)(this)).EndmCodifierValuesByCodifierIdGet(result);
+            idCdfrList = retVal.idCdfrList;
+            errors = retVal.errors;
+            return retVal.mCodifierValuesByCodifierIdGetResult;
+        }
+        
+        private System.IAsyncResult OnBeginmCodifierValuesByCodifierIdGet(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string idCdfrList = ((string)(inValues[0]));
+            string idInPool = ((string)(inValues[1]));
+            return this.BeginmCodifierValuesByCodifierIdGet(idCdfrList, idInPool, callback, asyncState);
+        }
+        
+        private object[] OnEndmCodifierValuesByCodifierIdGet(System.IAsyncResult result) {
+            string idCdfrList = this.GetDefaultValueForInitialization<string>();
+            string[][] errors = this.GetDefaultValueForInitialization<string[][]>();
+            string[][][] retVal = this.EndmCodifierValuesByCodifierIdGet(result, out idCdfrList, out errors);
+            return new object[] {
+                    idCdfrList,
+                    errors,
+                    retVal};
+        }
+        
+        private void OnmCodifierValuesByCodifierIdGetCompleted(object state) {
+            if ((this.mCodifierValuesByCodifierIdGetCompleted != null)) {
+                InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
+                this.mCodifierValuesByCodifierIdGetCompleted(this, new mCodifierValuesByCodifierIdGetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void mCodifierValuesByCodifierIdGetAsync(string idCdfrList, string idInPool) {
+            this.mCodifierValuesByCodifierIdGetAsync(idCdfrList, idInPool, null);
+        }
+        
+        public void mCodifierValuesByCodifierIdGetAsync(string idCdfrList, string idInPool, object userState) {
+            if ((this.onBeginmCodifierValuesByCodifierIdGetDelegate == null)) {
+                this.onBeginmCodifierValuesByCodifierIdGetDelegate = new BeginOperationDelegate(this.OnBeginmCodifierValuesByCodifierIdGet);
+            }
+            if ((this.onEndmCodifierValuesByCodifierIdGetDelegate == null)) {
+                this.onEndmCodifierValuesByCodifierIdGetDelegate = new EndOperationDelegate(this.OnEndmCodifierValuesByCodifierIdGet);
+            }
+            if ((this.onmCodifierValuesByCodifierIdGetCompletedDelegate == null)) {
+                this.onmCodifierValuesByCodifierIdGetCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnmCodifierValuesByCodifierIdGetCompleted);
+            }
+            base.InvokeAsync(this.onBeginmCodifierValuesByCodifierIdGetDelegate, new object[] {
+                        idCdfrList,
+                        idInPool}, this.onEndmCodifierValuesByCodifierIdGetDelegate, this.onmCodifierValuesByCodifierIdGetCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        mAutocompleteItemsGetResponse IFermionService.mAutocompleteItemsGet(mAutocompleteItemsGetRequest request) {
+            return base.Channel.mAutocompleteItemsGet(request);
+        }
+        
+        public string[][] mAutocompleteItemsGet(string typeId, string typeCdfr, string start, int resultCount, bool textCodifierContains, string idInPool, out string[][] errors) {
+            mAutocompleteItemsGetRequest inValue = new mAutocompleteItemsGetRequest();
+            inValue.typeId = typeId;
+            inValue.typeCdfr = typeCdfr;
+            inValue.start = start;
+            inValue.resultCount = resultCount;
+            inValue.textCodifierContains = textCodifierContains;
+            inValue.idInPool = idInPool;
+            mAutocompleteItemsGetResponse retVal = ((IFermionService)(this)).mAutocompleteItemsGet(inValue);
+            errors = retVal.errors;
+            return retVal.mAutocompleteItemsGetResult;
+        }
     }
 }

@@ -6,8 +6,6 @@ namespace Common.FermionService {
     using System.ServiceModel;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class FermionServiceClient : System.ServiceModel.ClientBase<IFermionService>, IFermionService {
         
                 private System.IAsyncResult OnBeginmPackageCopy_with_RealtyChange_with_Document_with_Comments(object[] inValues, System.AsyncCallback callback, object asyncState)

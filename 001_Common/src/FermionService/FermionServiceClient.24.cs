@@ -1,8 +1,6 @@
 namespace Common.FermionService {
     using System;
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class FermionServiceClient : System.ServiceModel.ClientBase<IFermionService>, IFermionService {
         private System.IAsyncResult OnBeginCreateAdrressFromFirOnline(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string idInPool = ((string)(inValues[0]));

@@ -1,8 +1,6 @@
 namespace Common.FermionService {
     
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class FermionServiceClient : System.ServiceModel.ClientBase<IFermionService>, IFermionService {
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
