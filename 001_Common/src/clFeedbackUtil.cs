@@ -26,9 +26,14 @@ namespace Common
             // A non-zero result is treated as a failure and reported to the user; zero means
             // success.
             if (e.Result != 0)
-                MessageBox.Show("Произошла ошибка при отправке электронной почты.",
-                                "Внимание",
-                                MessageBoxButton.OK);
+                mErrorShow();
+        }
+
+        private static void mErrorShow()
+        {
+            MessageBox.Show("Произошла ошибка при отправке электронной почты.",
+                            "Внимание",
+                            MessageBoxButton.OK);
         }
     }
 }

@@ -594,18 +594,25 @@ namespace Common.Codifiers
                     }
                 }
 
-                // The completion event and the queue decrement run even when the reply carried no
-                // data, so waiting callers are released. If an exception occurs before this line,
-                // the queue is not decremented.
+                // The completion event runs even when the reply carried no data, so waiting
+                // callers are released; it also counts the work queue down (mCompleted). If an
+                // exception occurs before this line, the queue is not decremented.
                 OnCodifierLoadCompleted(this, new clCodifierLoadCompletedEventArgs(e.idCdfrList));
-                clWorkQueue.pInstance.mSubtraction();
             }
             catch (Exception ex)
             {
                 // Errors are shown to the user and not rethrown. This handler runs on the WCF
                 // async completion path.
-                MessageBox.Show(ex.Message+(ex.InnerException!=null ? Environment.NewLine+ex.InnerException.Message : string.Empty));
+                mErrorShow(ex);
             }
+        }
+        /// <summary>
+        /// The message box stands in a method of its own: a method that names a WPF type is
+        /// compiled only when it is called.
+        /// </summary>
+        private static void mErrorShow(Exception ex)
+        {
+            MessageBox.Show(ex.Message+(ex.InnerException!=null ? Environment.NewLine+ex.InnerException.Message : string.Empty));
         }
         /// <summary>
         /// Установка полученных значений кодификатора в необходимое поле данных.
