@@ -162,7 +162,7 @@ namespace Common
         /// Replacements run in array order, so an earlier replacement's output can be matched by a
         /// later entry.
         /// </summary>
-        public static string mReplace(string source, string[] oldChar, string newChar)
+        public static string mReplace(string source, string[] oldChar, string newChar = "")
         {
             for (var i = 0; i < oldChar.Length; i++)
             {

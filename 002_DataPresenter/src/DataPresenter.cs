@@ -212,16 +212,16 @@ namespace DataPresenter
         /// </summary>
         internal void mCollectionCreate(eDocumentCollection eMode, eDataTypes eTypes)
         {
-            if (this.pJuridicalDelivery == null && (eMode & eDocumentCollection.JuridicalD) > 0) this.pJuridicalDelivery = new clJuridical(eTypes);
-            if (this.pJuridicalRegister == null && (eMode & eDocumentCollection.JuridicalR) > 0) this.pJuridicalRegister = new clJuridical(eTypes);
+            if (this.pJuridicalDelivery == null && (eMode & eDocumentCollection.JuridicalDelivery) > 0) this.pJuridicalDelivery = new clJuridical(eTypes);
+            if (this.pJuridicalRegister == null && (eMode & eDocumentCollection.JuridicalRegister) > 0) this.pJuridicalRegister = new clJuridical(eTypes);
             if (this.pNotary == null && (eMode & eDocumentCollection.Notary) > 0) this.pNotary = new clNotary(eTypes);
             if (this.pRealty == null && (eMode & eDocumentCollection.Realty) > 0) this.pRealty = new clRealty(eTypes);
         }
 
         internal bool mCollectionCopy(clDocument oTarget, eDocumentCollection eMode)
         {
-            if (this.pJuridicalDelivery != null && (eMode & eDocumentCollection.JuridicalD) > 0) oTarget.pJuridicalDelivery = this.pJuridicalDelivery.mCopy(eJuridicalCollection.Empty);
-            if (this.pJuridicalRegister != null && (eMode & eDocumentCollection.JuridicalR) > 0) oTarget.pJuridicalRegister = this.pJuridicalRegister.mCopy(eJuridicalCollection.Empty);
+            if (this.pJuridicalDelivery != null && (eMode & eDocumentCollection.JuridicalDelivery) > 0) oTarget.pJuridicalDelivery = this.pJuridicalDelivery.mCopy(eJuridicalCollection.Empty);
+            if (this.pJuridicalRegister != null && (eMode & eDocumentCollection.JuridicalRegister) > 0) oTarget.pJuridicalRegister = this.pJuridicalRegister.mCopy(eJuridicalCollection.Empty);
             if (this.pNotary != null && (eMode & eDocumentCollection.Notary) > 0) oTarget.pNotary = this.pNotary.mCopy(eNotaryCollection.Empty);
             if (this.pRealty != null && (eMode & eDocumentCollection.Realty) > 0) oTarget.pRealty = this.pRealty.mCopy(eRealtyCollection.Empty);
 
@@ -342,13 +342,17 @@ namespace DataPresenter
 
             string fileName;
             long result = 0;
+            bool lSubscribed = false;
             foreach (string fileKey in saFiles.Keys)
             {
                 fileName = Path.GetFileName(fileKey);
                 fileName = clTransliteration.Transliteration.Front(fileName);
                 if (saFiles[fileKey] != null)
                 {
-                    clProxy.pProxyInstance.mFilesDataSendCompleted += new EventHandler<mFilesDataSendCompletedEventArgs>(mFilesDataSendCompleted);
+                    // один обработчик на все файлы: он отписывается после ответа на последний
+                    if (!lSubscribed)
+                        clProxy.pProxyInstance.mFilesDataSendCompleted += new EventHandler<mFilesDataSendCompletedEventArgs>(mFilesDataSendCompleted);
+                    lSubscribed = true;
                     clProxy.pProxyInstance.mFilesDataSendAsync(saFiles[fileKey], null, fileName, lnktId, iIndex, clUserData.pInstance.pEncUID);
                 }
                 else
@@ -356,7 +360,7 @@ namespace DataPresenter
                     // stream передача: без callBack
                     using (FileStream stream = new System.IO.FileStream(fileKey, FileMode.Open, FileAccess.Read))
                     {
-                        string[][] errors = clProxy.pProxyInstance.mStreamFilesDataSend(fileName, clUserData.pInstance.pEncUID, iIndex, lnktId, stream, ref result);
+                        string[][] errors = clProxy.pProxyInstance.mStreamFilesDataSend(fileName, clUserData.pInstance.pEncUID, iIndex, lnktId, stream, out result);
                         if (errors != null)
                             mOnDataInsert(this, new clDataInsertEventArgs(errors));
                         clWorkQueue.pInstance.mSubtraction();
@@ -370,13 +374,12 @@ namespace DataPresenter
         /// </summary>
         public void mFilesDataSendCompleted(object sender, mFilesDataSendCompletedEventArgs e)
         {
-            clProxy.pProxyInstance.mFilesDataSendCompleted -= new EventHandler<Common.FermionService.mFilesDataSendCompletedEventArgs>(mFilesDataSendCompleted);
-
             if (e.errors != null) _iFileToAttachCount = 0;
             _iFileToAttachCount--;
 
             if (_iFileToAttachCount <= 0) 
             {
+                clProxy.pProxyInstance.mFilesDataSendCompleted -= new EventHandler<Common.FermionService.mFilesDataSendCompletedEventArgs>(mFilesDataSendCompleted);
                 clWorkQueue.pInstance.mSubtraction();
                 mOnDataInsert(this, new clDataInsertEventArgs(e.errors));
             }
@@ -608,7 +611,7 @@ namespace DataPresenter
             if (id <= 0) return;
 
             clWorkQueue.pInstance.mAdd();
-            string[][] row = clProxy.pProxyInstance.mJuridicalGet(id, clUserData.pInstance.pEncUID, ref errors);
+            string[][] row = clProxy.pProxyInstance.mJuridicalGet(id, clUserData.pInstance.pEncUID, out errors);
             if (row != null)
             {
                 this.pState = eDataState.Update;

@@ -1,4 +1,3 @@
-using ErrorHandling.ExceptionManager;
 using System;
 using System.Data.Linq;
 using Common;

@@ -372,7 +372,7 @@ namespace DataPresenter
 				pPersonRequest = new clPerson(eTypes);
 
 			if (pServiceNew == null &&
-				((eMode & eRequestCollection.ServiceNew) != 0))
+				((eMode & eRequestCollection.ServicesNew) != 0))
 				pServiceNew = new clServicesNew(eTypes);
 		}
 
@@ -386,7 +386,7 @@ namespace DataPresenter
 				oTarget.pPersonRequest = pPersonRequest.mCopy(ePersonCollection.Empty);
 
 			if (pServiceNew != null &&
-				((eMode & eRequestCollection.ServiceNew) != 0))
+				((eMode & eRequestCollection.ServicesNew) != 0))
 				oTarget.pServiceNew = pServiceNew.mCopy();
 
 			return true;

@@ -64,6 +64,11 @@ namespace DataPresenter
             {
                 pState = eDataState.Update;
                 this.pBlank = e.Result[0];
+                mOnBlankLoad(this, new clBlankLoadEventArgs());
+            }
+            else if (e.errors != null)
+            {
+                mOnBlankLoad(this, new clBlankLoadEventArgs(e.errors));
             }
             clProxy.pProxyInstance.mLandGetCompleted -= new System.EventHandler<mLandGetCompletedEventArgs>(mLandGetCompleted);
             clWorkQueue.pInstance.mSubtraction();

@@ -125,7 +125,7 @@ namespace DataPresenter
                         long bodyId = 0;
                         // Reuses the shared errors variable, so an error on one document skips the
                         // signature check for every document after it.
-                        clProxy.pProxyInstance.mAttachedDocumentBodyGet(ref bodyId, ref objectId, ref objectPaymId, ref sUid, ref pChildrenAttachedBodys, ref errors);
+                        clProxy.pProxyInstance.mAttachedDocumentBodyGet(ref bodyId, ref objectId, ref objectPaymId, ref sUid, out pChildrenAttachedBodys, out errors);
                         if (errors == null)
                         {
                             foreach (var bodyAttach in pChildrenAttachedBodys)
@@ -160,7 +160,7 @@ namespace DataPresenter
             string[][] errors = null;
             string[][] pChildrenAttachedBodys = null;
             long bodyId = 0;
-            byte[][] res = clProxy.pProxyInstance.mAttachedDocumentBodyGet(ref bodyId, ref lDocId, ref lPaymId, ref sUid, ref pChildrenAttachedBodys, ref errors);
+            byte[][] res = clProxy.pProxyInstance.mAttachedDocumentBodyGet(ref bodyId, ref lDocId, ref lPaymId, ref sUid, out pChildrenAttachedBodys, out errors);
             if (errors == null && res.Length > 0)
             {
 
@@ -202,7 +202,7 @@ namespace DataPresenter
                             // The file type codes are padded to a fixed width; isPayments chooses
                             // both the code and the owner id, payment or document.
                             clProxy.pProxyInstance.mFilesDataSend(System.IO.File.ReadAllBytes(resSigPath), null, resSig, isPayments ? "DOCP_FILE " : "DOC_FILE  ", isPayments ? lPaymId : lDocId,
-                            ref sUid, ref errors);
+                            ref sUid, out errors);
 
                             if (errors != null)
                                 throw new Exception(errors[0][1]);
@@ -744,7 +744,7 @@ namespace DataPresenter
             string actionResult = null;
             if (e.errors != null)
             {
-                actionResult = e.Result;
+                actionResult = e.Result.ToString();
             }
             clProxy.pProxyInstance.mCrtLnkSetCompleted -= pProxyInstance_mPackageLinkSetCompleted;
             clWorkQueue.pInstance.mSubtraction();

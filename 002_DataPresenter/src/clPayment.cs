@@ -186,8 +186,8 @@ namespace DataPresenter {
         internal void mCollectionCreate(ePaymentCollection eMode, eDataTypes eType) {
             // Members are created only when missing, so calling this again keeps the data that is
             // already loaded.
-            if (this.pJuridical == null && (eMode & ePaymentCollection.Jur) > 0) { this.pJuridical = new clJuridical(eType); }
-            if (this.pPerson == null && (eMode & ePaymentCollection.Per) > 0) { this.pPerson = new clPerson(eType); }
+            if (this.pJuridical == null && (eMode & ePaymentCollection.Juridical) > 0) { this.pJuridical = new clJuridical(eType); }
+            if (this.pPerson == null && (eMode & ePaymentCollection.Person) > 0) { this.pPerson = new clPerson(eType); }
         }
 
         /// <summary>Копирует только набор определенных параметров</summary>
@@ -195,8 +195,8 @@ namespace DataPresenter {
         /// <param name="eMode">Набор параметров: Может быть последовательностью значений</param>
         /// <returns>Копирует только набор определенных параметров</returns>
         internal bool mCollectionCopy(clPayment oTarget, ePaymentCollection eMode) {
-            if (this.pPerson != null && (eMode & ePaymentCollection.Per) > 0) { oTarget.pPerson = this.pPerson.mCopy(ePersonCollection.Empty); }
-            if (this.pJuridical != null && (eMode & ePaymentCollection.Jur) > 0) { oTarget.pJuridical = this.pJuridical.mCopy(eJuridicalCollection.Empty); }
+            if (this.pPerson != null && (eMode & ePaymentCollection.Person) > 0) { oTarget.pPerson = this.pPerson.mCopy(ePersonCollection.Empty); }
+            if (this.pJuridical != null && (eMode & ePaymentCollection.Juridical) > 0) { oTarget.pJuridical = this.pJuridical.mCopy(eJuridicalCollection.Empty); }
             // Runs after the copies so that members missing in the source still exist on the
             // target, as empty List_AND_Search objects.
             oTarget.mCollectionCreate(eMode, eDataTypes.List_AND_Search);

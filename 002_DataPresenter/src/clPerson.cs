@@ -228,16 +228,16 @@ namespace DataPresenter {
         internal void mCollectionCreate(ePersonCollection eMode, eDataTypes eTypes) {
             // Each member is created only when it is missing and its flag is set, so a repeated
             // call keeps the data that is already loaded.
-            if (this.pAddressF == null && (eMode & ePersonCollection.AdrEgrn) > 0) {
+            if (this.pAddressF == null && (eMode & ePersonCollection.AddressF) > 0) {
                 this.pAddressF = new clAddress(eTypes);
             }
-            if (this.pAddressJ == null && (eMode & ePersonCollection.AdrEpguFmjs) > 0) {
+            if (this.pAddressJ == null && (eMode & ePersonCollection.AddressJ) > 0) {
                 this.pAddressJ = new clAddress(eTypes);
             }
-            if (this.pJuridicalDocIssue == null && (eMode & ePersonCollection.JurDoc) > 0) {
+            if (this.pJuridicalDocIssue == null && (eMode & ePersonCollection.Juridical) > 0) {
                 this.pJuridicalDocIssue = new clJuridical(eTypes);
             }
-            if (this.pCityBirth == null && (eMode & ePersonCollection.CityBirth) > 0) {
+            if (this.pCityBirth == null && (eMode & ePersonCollection.City) > 0) {
                 this.pCityBirth = new clCity(eTypes);
             }
             if (this.pCitizenship == null && (eMode & ePersonCollection.Land) > 0) { this.pCitizenship = new clLand(eTypes); }
@@ -250,10 +250,10 @@ namespace DataPresenter {
         internal bool mCollectionCopy(clPerson oTarget, ePersonCollection eMode) {
             // Only flagged members that exist in the source are copied; unlike payment and realty,
             // no empty members are created afterward.
-            if (this.pAddressF != null && (eMode & ePersonCollection.AdrEgrn) > 0) {  oTarget.pAddressF = this.pAddressF.mCopy(); }
-            if (this.pAddressJ != null && (eMode & ePersonCollection.AdrEpguFmjs) > 0) { oTarget.pAddressJ = this.pAddressJ.mCopy(); }
-            if (this.pJuridicalDocIssue != null && (eMode & ePersonCollection.JurDoc) > 0) {  oTarget.pJuridicalDocIssue = this.pJuridicalDocIssue.mCopy(eJuridicalCollection.Empty); }
-            if (this.pCityBirth != null && (eMode & ePersonCollection.CityBirth) > 0) {  oTarget.pCityBirth = this.pCityBirth.mCopy(); }
+            if (this.pAddressF != null && (eMode & ePersonCollection.AddressF) > 0) {  oTarget.pAddressF = this.pAddressF.mCopy(); }
+            if (this.pAddressJ != null && (eMode & ePersonCollection.AddressJ) > 0) { oTarget.pAddressJ = this.pAddressJ.mCopy(); }
+            if (this.pJuridicalDocIssue != null && (eMode & ePersonCollection.Juridical) > 0) {  oTarget.pJuridicalDocIssue = this.pJuridicalDocIssue.mCopy(eJuridicalCollection.Empty); }
+            if (this.pCityBirth != null && (eMode & ePersonCollection.City) > 0) {  oTarget.pCityBirth = this.pCityBirth.mCopy(); }
             if (this.pCitizenship != null && (eMode & ePersonCollection.Land) > 0) { oTarget.pCitizenship = this.pCitizenship.mCopy(); }
             oTarget.isVisibleSearchInPackage = this.isVisibleSearchInPackage;
             // A zero package id is left uncopied.
@@ -314,7 +314,7 @@ namespace DataPresenter {
         internal void mSignMeCall(string sgMeCodifValue, string idPerson, string idJuridical, string requestText, string note, out string[][] errors) {
             string pagerEncUID = clUserData.pInstance.pEncUID;
 
-            clProxy.pProxyInstance.mPersonSignMeCall(sgMeCodifValue, idPerson, idJuridical, requestText, note, out errors, ref pagerEncUID);
+            errors = clProxy.pProxyInstance.mPersonSignMeCall(sgMeCodifValue, idPerson, idJuridical, requestText, note, ref pagerEncUID);
         }
 
         #endregion

@@ -9,7 +9,6 @@ namespace DataPresenter
     using Common.FermionServiceAdmin;
 
     using DataPresenter.Admin;
-    using DataPresenter.Dses;
 
     /// <summary>
     /// The values are written as hex with one 1 per nibble, so each flag is 16 times the previous
@@ -219,6 +218,58 @@ namespace DataPresenter
               PersonMove |
               JuridicalMove |
               AddDoc
+    }
+    /// <summary>
+    /// Номера колонок массивов данных (по структурам GalreTec)
+    /// </summary>
+    internal enum eLinkData
+    {
+        ID_LNKT = stCrtLink.ID_LNKT,
+        OPPO_P = stCrtLink.ID_MSTR,
+        OPPO_G = stCrtLink.ID_DTL,
+        ID_TPRQ = stCrtLink.ID_TPRQ
+    }
+
+    internal enum ePackages
+    {
+        ID_PCK = stPackageBlank.ID
+    }
+
+    internal enum ePersonBlankIds
+    {
+        idFamilyName = stPersonBlank.LASTNAME
+    }
+
+    internal enum eCompaniesBlankData
+    {
+        OrgId = stCityBlank.ID
+    }
+
+    internal enum eRequestBlankData
+    {
+        RequestType = stRequestBlank.ID_TRQR,
+        AnswerId = stRequestBlank.ID_FRMTAN,
+        ProcModeId = stRequestBlank.ID_FRMTMD,
+        FeederTypeId = stRequestBlank.ID_TPSB
+    }
+
+    internal enum eRequestListData
+    {
+        RequestNumber = stRequestList.REQ_NUMBER,
+        DateValue = stRequestList.REQ_DATE,
+        PersonOwner = stRequestList.AGENT_TEXT
+    }
+
+    /// <summary>
+    /// Колонки заявления на регистрацию: бланк (ID_TPRQ, ido_CADR) и список (pdl_*, tof_NAME)
+    /// </summary>
+    internal enum eRequestRegister
+    {
+        ID_TPRQ = stRequestBlank.ID,
+        ido_CADR = stRequestBlank.REQ_NUMBER,
+        pdl_NMD = stRequestList.DOC_IN_NUMBER,
+        pdl_DTD = stRequestList.DOC_IN_DATE,
+        tof_NAME = stRequestList.USER_NAME
     }
 }
 

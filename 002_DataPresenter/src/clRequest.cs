@@ -890,51 +890,51 @@ namespace DataPresenter
         {
             // Collections are created only when absent and requested by flag, so existing ones and
             // their data are kept.
-            if (pPersonRequest == null && (eMode & eRequestCollection.pPersonRequest) > 0)
+            if (pPersonRequest == null && (eMode & eRequestCollection.PersonRequest) > 0)
             {
                 pPersonRequest = new clPerson(eTypes);
             }
-            if (pJuridicalRequest == null && (eMode & eRequestCollection.pJuridicalRequest) > 0)
+            if (pJuridicalRequest == null && (eMode & eRequestCollection.JuridicalRequest) > 0)
             {
                 pJuridicalRequest = new clJuridical(eTypes);
             }
-            if (pRealty == null && (eMode & eRequestCollection.pRealty) > 0)
+            if (pRealty == null && (eMode & eRequestCollection.Realty) > 0)
             {
                 pRealty = new clRealty(eTypes);
             }
-            if (pDocumentCause == null && (eMode & eRequestCollection.pDocumentCause) > 0)
+            if (pDocumentCause == null && (eMode & eRequestCollection.DocumentCause) > 0)
             {
                 pDocumentCause = new clDocument(eTypes);
             }
-            if (pDocumentRequest == null && (eMode & eRequestCollection.pDocumentRequest) > 0)
+            if (pDocumentRequest == null && (eMode & eRequestCollection.DocumentRequest) > 0)
             {
                 pDocumentRequest = new clDocument(eTypes);
             }
-            if (pDocumentPayment == null && (eMode & eRequestCollection.pDocumentPayment) > 0)
+            if (pDocumentPayment == null && (eMode & eRequestCollection.DocumentPayment) > 0)
             {
                 pDocumentPayment = new clPayment(eTypes);
             }
-            if (pAgent == null && (eMode & eRequestCollection.pAgent) > 0)
+            if (pAgent == null && (eMode & eRequestCollection.Agent) > 0)
             {
                 pAgent = new clPerson(eTypes);
             }
-            if (pPersonDeclarant == null && (eMode & eRequestCollection.pPersonDeclarant) > 0)
+            if (pPersonDeclarant == null && (eMode & eRequestCollection.PersonDeclarant) > 0)
             {
                 pPersonDeclarant = new clPerson(eTypes);
             }
-            if (pJuridicalDeclarant == null && (eMode & eRequestCollection.pJuridicalDeclarant) > 0)
+            if (pJuridicalDeclarant == null && (eMode & eRequestCollection.JuridicalDeclarant) > 0)
             {
                 pJuridicalDeclarant = new clJuridical(eTypes);
             }
-            if (pAddress == null && (eMode & eRequestCollection.pAddress) > 0)
+            if (pAddress == null && (eMode & eRequestCollection.Address) > 0)
             {
                 pAddress = new clAddress(eTypes);
             }
-            if (pServiceNew == null && (eMode & eRequestCollection.pServiceNew) > 0)
+            if (pServiceNew == null && (eMode & eRequestCollection.ServicesNew) > 0)
             {
                 pServiceNew = new clServicesNew(eTypes);
             }
-            if (pServiceType == null && (eMode & eRequestCollection.pServiceType) > 0)
+            if (pServiceType == null && (eMode & eRequestCollection.ServicesType) > 0)
             {
                 pServiceType = new clServicesCodifier(eTypes);
             }
@@ -948,47 +948,47 @@ namespace DataPresenter
         internal bool mCollectionCopy(clRequest oTarget, eRequestCollection eMode)
         {
             // Copies are made with empty nested collections. pServiceType is never copied.
-            if (pPersonRequest != null && (eMode & eRequestCollection.pPersonRequest) > 0)
+            if (pPersonRequest != null && (eMode & eRequestCollection.PersonRequest) > 0)
             {
                 oTarget.pPersonRequest = pPersonRequest.mCopy(ePersonCollection.Empty);
             }
-            if (pJuridicalRequest != null && (eMode & eRequestCollection.pJuridicalRequest) > 0)
+            if (pJuridicalRequest != null && (eMode & eRequestCollection.JuridicalRequest) > 0)
             {
                 oTarget.pJuridicalRequest = pJuridicalRequest.mCopy(eJuridicalCollection.Empty);
             }
-            if (pRealty != null && (eMode & eRequestCollection.pRealty) > 0)
+            if (pRealty != null && (eMode & eRequestCollection.Realty) > 0)
             {
                 oTarget.pRealty = pRealty.mCopy(eRealtyCollection.Empty);
             }
-            if (pDocumentRequest != null && (eMode & eRequestCollection.pDocumentRequest) > 0)
+            if (pDocumentRequest != null && (eMode & eRequestCollection.DocumentRequest) > 0)
             {
                 oTarget.pDocumentRequest = pDocumentRequest.mCopy(eDocumentCollection.Empty);
             }
-            if (pDocumentPayment != null && (eMode & eRequestCollection.pDocumentPayment) > 0)
+            if (pDocumentPayment != null && (eMode & eRequestCollection.DocumentPayment) > 0)
             {
                 oTarget.pDocumentPayment = pDocumentPayment.mCopy(ePaymentCollection.Empty);
             }
-            if (pDocumentCause != null && (eMode & eRequestCollection.pDocumentCause) > 0)
+            if (pDocumentCause != null && (eMode & eRequestCollection.DocumentCause) > 0)
             {
                 oTarget.pDocumentCause = pDocumentCause.mCopy(eDocumentCollection.Empty);
             }
-            if (pAgent != null && (eMode & eRequestCollection.pAgent) > 0)
+            if (pAgent != null && (eMode & eRequestCollection.Agent) > 0)
             {
                 oTarget.pAgent = pAgent.mCopy(ePersonCollection.Empty);
             }
-            if (pPersonDeclarant != null && (eMode & eRequestCollection.pPersonDeclarant) > 0)
+            if (pPersonDeclarant != null && (eMode & eRequestCollection.PersonDeclarant) > 0)
             {
                 oTarget.pPersonDeclarant = pPersonDeclarant.mCopy(ePersonCollection.Empty);
             }
-            if (pJuridicalDeclarant != null && (eMode & eRequestCollection.pJuridicalDeclarant) > 0)
+            if (pJuridicalDeclarant != null && (eMode & eRequestCollection.JuridicalDeclarant) > 0)
             {
                 oTarget.pJuridicalDeclarant = pJuridicalDeclarant.mCopy(eJuridicalCollection.Empty);
             }
-            if (pAddress != null && (eMode & eRequestCollection.pAddress) > 0)
+            if (pAddress != null && (eMode & eRequestCollection.Address) > 0)
             {
                 oTarget.pAddress = pAddress.mCopy();
             }
-            if (pServiceNew != null && (eMode & eRequestCollection.pServiceNew) > 0)
+            if (pServiceNew != null && (eMode & eRequestCollection.ServicesNew) > 0)
             {
                 oTarget.pServiceNew = pServiceNew.mCopy();
             }

@@ -586,26 +586,14 @@ namespace DataPresenter
                         System.Collections.Generic.List<string[]> lstDeclarantPersons = new System.Collections.Generic.List<string[]>();
                         System.Collections.Generic.List<string[]> lstMovePersons = new System.Collections.Generic.List<string[]>();
 
-                        for (int i = 0; i < pDeclarants.Count; i++)
+                        for (int j = 0; j < e.persons.Length; j++)
                         {
-                            for (int j = 0; j < e.persons.Length; j++)
-                            {
-                                // A person whose id matches a declarant is never also checked
-                                // against the transfer participants. For the rest, the transfer-id
-                                // test runs once per declarant.
-                                if (pDeclarants[i].cpDeclarantSubjId == int.Parse(e.persons[j][0]))
-                                {
-                                    lstDeclarantPersons.Add(e.persons[j]);
-                                }
-                                else
-                                {
-                                    for (int k = 0; k < pSTCS_MOVE_ID.Length; k++)
-                                    {
-                                        if (pSTCS_MOVE_ID[k] == int.Parse(e.persons[j][0]))
-                                            lstMovePersons.Add(e.persons[j]);
-                                    }
-                                }
-                            }
+                            // A subject that is a declarant is not a transfer participant; each
+                            // subject is checked once, whatever the number of declarants.
+                            if (pDeclarants.Exists(d => d.cpDeclarantSubjId == int.Parse(e.persons[j][0])))
+                                lstDeclarantPersons.Add(e.persons[j]);
+                            else if (Array.IndexOf(pSTCS_MOVE_ID, int.Parse(e.persons[j][0])) >= 0)
+                                lstMovePersons.Add(e.persons[j]);
                         }
 
                         if (lstDeclarantPersons.Count > 0)
@@ -621,23 +609,14 @@ namespace DataPresenter
                         System.Collections.Generic.List<string[]> lstDeclarantJuridicals = new System.Collections.Generic.List<string[]>();
                         System.Collections.Generic.List<string[]> lstMoveJuridicals = new System.Collections.Generic.List<string[]>();
 
-                        for (int i = 0; i < pDeclarants.Count; i++)
+                        for (int j = 0; j < e.juridicals.Length; j++)
                         {
-                            for (int j = 0; j < e.juridicals.Length; j++)
-                            {
-                                if (pDeclarants[i].cpDeclarantSubjId == int.Parse(e.juridicals[j][0]))
-                                {
-                                    lstDeclarantJuridicals.Add(e.juridicals[j]);
-                                }
-                                else
-                                {
-                                    for (int k = 0; k < pSTCS_MOVE_ID.Length; k++)
-                                    {
-                                        if (pSTCS_MOVE_ID[k] == int.Parse(e.juridicals[j][0]))
-                                            lstMoveJuridicals.Add(e.juridicals[j]);
-                                    }
-                                }
-                            }
+                            // A subject that is a declarant is not a transfer participant; each
+                            // subject is checked once, whatever the number of declarants.
+                            if (pDeclarants.Exists(d => d.cpDeclarantSubjId == int.Parse(e.juridicals[j][0])))
+                                lstDeclarantJuridicals.Add(e.juridicals[j]);
+                            else if (Array.IndexOf(pSTCS_MOVE_ID, int.Parse(e.juridicals[j][0])) >= 0)
+                                lstMoveJuridicals.Add(e.juridicals[j]);
                         }
 
                         if (lstDeclarantJuridicals.Count > 0)
@@ -1210,46 +1189,46 @@ namespace DataPresenter
         /// <param name="eTypes">Режим работы бизнес-объекта. При вызове данного метода не изменяется</param>
         internal void mCollectionCreate(eRequestRegisterCollection eMode, eDataTypes eTypes)
         {
-            if (pPersonRequest == null && (eMode & eRequestRegisterCollection.Person_Request) > 0)
+            if (pPersonRequest == null && (eMode & eRequestRegisterCollection.PersonRequest) > 0)
                 pPersonRequest = new clPerson(eTypes);
 
-            if (pJuridicalRequest == null && (eMode & eRequestRegisterCollection.Juridical_Request) > 0)
+            if (pJuridicalRequest == null && (eMode & eRequestRegisterCollection.JuridicalRequest) > 0)
                 pJuridicalRequest = new clJuridical(eTypes);
 
             if (pRealty == null && (eMode & eRequestRegisterCollection.Realty) > 0)
                 pRealty = new clRealty(eTypes);
 
-            if (pDocumentCause == null && (eMode & eRequestRegisterCollection.Document_Cause) > 0)
+            if (pDocumentCause == null && (eMode & eRequestRegisterCollection.DocumentCause) > 0)
                 pDocumentCause = new clDocument(eTypes);
 
-            if (pDocumentRequest == null && (eMode & eRequestRegisterCollection.Document_Request) > 0)
+            if (pDocumentRequest == null && (eMode & eRequestRegisterCollection.DocumentRequest) > 0)
                 pDocumentRequest = new clDocument(eTypes);
 
-            if (pDocumentPayment == null && (eMode & eRequestRegisterCollection.Payment) > 0)
+            if (pDocumentPayment == null && (eMode & eRequestRegisterCollection.DocumentPayment) > 0)
                 pDocumentPayment = new clPayment(eTypes);
 
-            if (pDocumentCause == null && (eMode & eRequestRegisterCollection.Document_Cause) > 0)
+            if (pDocumentCause == null && (eMode & eRequestRegisterCollection.DocumentCause) > 0)
                 pDocumentCause = new clDocument(eTypes);
 
             if (pAgent == null && (eMode & eRequestRegisterCollection.Agent) > 0)
                 pAgent = new clPerson(eTypes);
 
-            if (pPersonDeclarant == null && (eMode & eRequestRegisterCollection.Person_Declarants) > 0)
+            if (pPersonDeclarant == null && (eMode & eRequestRegisterCollection.PersonDeclarant) > 0)
                 pPersonDeclarant = new clPerson(eTypes);
 
-            if (pJuridicalDeclarant == null && (eMode & eRequestRegisterCollection.Juridical_Declarants) > 0)
+            if (pJuridicalDeclarant == null && (eMode & eRequestRegisterCollection.JuridicalDeclarant) > 0)
                 pJuridicalDeclarant = new clJuridical(eTypes);
 
             if (pAddress == null && (eMode & eRequestRegisterCollection.Address) > 0)
                 pAddress = new clAddress(eTypes);
 
-            if (pPersonMove == null && (eMode & eRequestRegisterCollection.Person_Move) > 0)
+            if (pPersonMove == null && (eMode & eRequestRegisterCollection.PersonMove) > 0)
                 pPersonMove = new clPerson(eTypes);
 
-            if (pJuridicalMove == null && (eMode & eRequestRegisterCollection.Juridical_Move) > 0)
+            if (pJuridicalMove == null && (eMode & eRequestRegisterCollection.JuridicalMove) > 0)
                 pJuridicalMove = new clJuridical(eTypes);
 
-            if (pAddDoc == null && (eMode & eRequestRegisterCollection.Document_Basis) > 0)
+            if (pAddDoc == null && (eMode & eRequestRegisterCollection.AddDoc) > 0)
                 pAddDoc = new clDocument(eTypes);
         }
 
@@ -1260,31 +1239,31 @@ namespace DataPresenter
         /// <param name="eMode">Набор копируемых объектов коллекции</param>
         internal bool mCollectionCopy(clRequest oTarget, eRequestRegisterCollection eMode)
         {
-            if (pPersonRequest != null && (eMode & eRequestRegisterCollection.Person_Request) > 0)
+            if (pPersonRequest != null && (eMode & eRequestRegisterCollection.PersonRequest) > 0)
                 oTarget.pPersonRequest = pPersonRequest.mCopy(ePersonCollection.Empty);
 
-            if (pJuridicalRequest != null && (eMode & eRequestRegisterCollection.Juridical_Request) > 0)
+            if (pJuridicalRequest != null && (eMode & eRequestRegisterCollection.JuridicalRequest) > 0)
                 oTarget.pJuridicalRequest = pJuridicalRequest.mCopy(eJuridicalCollection.Empty);
 
             if (pRealty != null && (eMode & eRequestRegisterCollection.Realty) > 0)
                 oTarget.pRealty = pRealty.mCopy(eRealtyCollection.Empty);
 
-            if (pDocumentRequest != null && (eMode & eRequestRegisterCollection.Document_Request) > 0)
+            if (pDocumentRequest != null && (eMode & eRequestRegisterCollection.DocumentRequest) > 0)
                 oTarget.pDocumentRequest = pDocumentRequest.mCopy(eDocumentCollection.Empty);
 
-            if (pDocumentPayment != null && (eMode & eRequestRegisterCollection.Payment) > 0)
+            if (pDocumentPayment != null && (eMode & eRequestRegisterCollection.DocumentPayment) > 0)
                 oTarget.pDocumentPayment = pDocumentPayment.mCopy(ePaymentCollection.Empty);
 
-            if (pDocumentCause != null && (eMode & eRequestRegisterCollection.Document_Cause) > 0)
+            if (pDocumentCause != null && (eMode & eRequestRegisterCollection.DocumentCause) > 0)
                 oTarget.pDocumentCause = pDocumentCause.mCopy(eDocumentCollection.Empty);
 
             if (pAgent != null && (eMode & eRequestRegisterCollection.Agent) > 0)
                 oTarget.pAgent = pAgent.mCopy(ePersonCollection.Empty);
 
-            if (pPersonDeclarant != null && (eMode & eRequestRegisterCollection.Person_Declarants) > 0)
+            if (pPersonDeclarant != null && (eMode & eRequestRegisterCollection.PersonDeclarant) > 0)
                 oTarget.pPersonDeclarant = pPersonDeclarant.mCopy(ePersonCollection.Empty);
 
-            if (pJuridicalDeclarant != null && (eMode & eRequestRegisterCollection.Juridical_Declarants) > 0)
+            if (pJuridicalDeclarant != null && (eMode & eRequestRegisterCollection.JuridicalDeclarant) > 0)
                 oTarget.pJuridicalDeclarant = pJuridicalDeclarant.mCopy(eJuridicalCollection.Empty);
 
             if (pAddress != null && (eMode & eRequestRegisterCollection.Address) > 0)

@@ -89,9 +89,7 @@ namespace DataPresenter
             else if (e.errors != null)
             {
                 pState = eDataState.UpdateError;
-                // The error event is raised without the error details, so listeners see only the
-                // UpdateError state.
-                mOnDataUpdate(this, new clDataUpdateEventArgs());
+                mOnDataUpdate(this, new clDataUpdateEventArgs(e.errors));
             }
             clProxy.pProxyInstance.mReservationSettingsUpdateCompleted -= mReservationSettingsUpdateCompleted;
         }

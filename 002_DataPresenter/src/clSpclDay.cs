@@ -8,11 +8,7 @@ namespace DataPresenter
     public class clSpclDay : clBase
     {
         public clSpclDay() : base() { }
-        /// <summary>
-        /// The blank length is 14 here, but the update and delete methods below only send a
-        /// 13-element blank.
-        /// </summary>
-        public clSpclDay(eDataTypes Mode) : base(Mode, 14, 3, 14) { }
+        public clSpclDay(eDataTypes Mode) : base(Mode, 13, 3, 14) { }
 
         internal override void mListLoad(string[] searchParams)
         {

@@ -47,11 +47,10 @@ namespace DataPresenter
 		/// <param name="resources">Ресурсы.</param>
 		internal void mSet(string[] resources)
 		{
-			// Subscribes to the Set completion but calls the search method, so
-			// mUserResourcesSetCompleted runs only if the proxy raises that event.
+			// The resources go to the service as one row.
 			clWorkQueue.pInstance.mAdd();
 			clProxy.pProxyInstance.mUserResourcesSetCompleted += new EventHandler<mUserResourcesSetCompletedEventArgs>(mUserResourcesSetCompleted);
-			clProxy.pProxyInstance.mUserResourcesSearchAsync(resources, clUserData.pInstance.pEncUID);
+			clProxy.pProxyInstance.mUserResourcesSetAsync(new string[][] { resources }, clUserData.pInstance.pEncUID);
 		}
 
 		/// <summary>
@@ -71,8 +70,8 @@ namespace DataPresenter
 				pState = eDataState.InsertError;
 				mOnDataInsert(this, new clDataInsertEventArgs(e.errors));
 			}
-			// This handler does not call mSubtraction, so the mAdd in mSet is never matched here.
 			clProxy.pProxyInstance.mUserResourcesSetCompleted -= mUserResourcesSetCompleted;
+			clWorkQueue.pInstance.mSubtraction();
 		}
 
 		/// <summary>

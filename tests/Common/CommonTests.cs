@@ -15,6 +15,7 @@ namespace Fermion.Tests.CommonPart
         [Fact]
         public void ConfigIsCreatedReadAndSaved()
         {
+            TestEnvironment.Init();
             string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
             var ctor = typeof(clConfig).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(string), typeof(string) }, null);
 

@@ -19,7 +19,7 @@ namespace Common.FermionService {
             }
         }
         
-        public long CreateAdrressFromFirOnlineResult {
+        public long Result {
             get {
                 this.RaiseExceptionIfNecessary();
                 return ((long)(this.results[1]));
@@ -170,7 +170,7 @@ namespace Common.FermionService {
             }
         }
         
-        public string GetOKATOByAddressIdResult {
+        public string Result {
             get {
                 this.RaiseExceptionIfNecessary();
                 return ((string)(this.results[1]));
@@ -196,7 +196,7 @@ namespace Common.FermionService {
             }
         }
         
-        public string GetOKATOFromAddressResult {
+        public string Result {
             get {
                 this.RaiseExceptionIfNecessary();
                 return ((string)(this.results[1]));
@@ -255,7 +255,7 @@ namespace Common.FermionService {
             }
         }
         
-        public byte[] PackageCountExcelReportResult {
+        public byte[] Result {
             get {
                 this.RaiseExceptionIfNecessary();
                 return ((byte[])(this.results[1]));
@@ -281,7 +281,7 @@ namespace Common.FermionService {
             }
         }
         
-        public byte[] PortalPackageProcessingExcelReportResult {
+        public byte[] Result {
             get {
                 this.RaiseExceptionIfNecessary();
                 return ((byte[])(this.results[1]));
@@ -300,7 +300,7 @@ namespace Common.FermionService {
             this.results = results;
         }
         
-        public JsonFeatureOnline RequestFIROnlineResult {
+        public JsonFeatureOnline Result {
             get {
                 this.RaiseExceptionIfNecessary();
                 return ((JsonFeatureOnline)(this.results[0]));
@@ -371,7 +371,7 @@ namespace Common.FermionService {
             }
         }
         
-        public byte[] StatisticsExcelReportResult {
+        public byte[] Result {
             get {
                 this.RaiseExceptionIfNecessary();
                 return ((byte[])(this.results[1]));
@@ -397,7 +397,7 @@ namespace Common.FermionService {
             }
         }
         
-        public long mAddressDeleteResult {
+        public long Result {
             get {
                 this.RaiseExceptionIfNecessary();
                 return ((long)(this.results[1]));
@@ -423,7 +423,7 @@ namespace Common.FermionService {
             }
         }
         
-        public string[][] mAddressGetResult {
+        public string[][] Result {
             get {
                 this.RaiseExceptionIfNecessary();
                 return ((string[][])(this.results[1]));
@@ -475,7 +475,7 @@ namespace Common.FermionService {
             }
         }
         
-        public string[][] mAddressSearchResult {
+        public string[][] Result {
             get {
                 this.RaiseExceptionIfNecessary();
                 return ((string[][])(this.results[1]));
@@ -546,14 +546,14 @@ namespace Common.FermionService {
             this.results = results;
         }
         
-        public string id {
+        public string idInPool {
             get {
                 this.RaiseExceptionIfNecessary();
                 return ((string)(this.results[0]));
             }
         }
         
-        public string[][] idInPool {
+        public string[][] errors {
             get {
                 this.RaiseExceptionIfNecessary();
                 return ((string[][])(this.results[1]));
@@ -638,7 +638,7 @@ namespace Common.FermionService {
             }
         }
         
-        public long mBillingLicenceInsertResult {
+        public long Result {
             get {
                 this.RaiseExceptionIfNecessary();
                 return ((long)(this.results[1]));
@@ -690,7 +690,7 @@ namespace Common.FermionService {
             }
         }
         
-        public long mBillingLicenceUpdateResult {
+        public long Result {
             get {
                 this.RaiseExceptionIfNecessary();
                 return ((long)(this.results[1]));
@@ -912,7 +912,7 @@ namespace Common.FermionService {
             }
         }
         
-        public int mCheckNoPayResult {
+        public int Result {
             get {
                 this.RaiseExceptionIfNecessary();
                 return ((int)(this.results[2]));
@@ -964,7 +964,7 @@ namespace Common.FermionService {
             }
         }
         
-        public long mCityDeleteResult {
+        public long Result {
             get {
                 this.RaiseExceptionIfNecessary();
                 return ((long)(this.results[1]));
@@ -1016,7 +1016,7 @@ namespace Common.FermionService {
             }
         }
         
-        public long mCityInsertResult {
+        public long Result {
             get {
                 this.RaiseExceptionIfNecessary();
                 return ((long)(this.results[1]));
@@ -1042,7 +1042,7 @@ namespace Common.FermionService {
             }
         }
         
-        public long mCityUpdateResult {
+        public long Result {
             get {
                 this.RaiseExceptionIfNecessary();
                 return ((long)(this.results[1]));
@@ -1632,7 +1632,7 @@ namespace Common.FermionService {
             this.results = results;
         }
         
-        public string[][] _output1 {
+        public string[][] errors {
             get {
                 this.RaiseExceptionIfNecessary();
                 return ((string[][])(this.results[0]));
@@ -2437,7 +2437,7 @@ namespace Common.FermionService {
             }
         }
         
-        public bool mPackageExportNoticeResult {
+        public bool Result {
             get {
                 this.RaiseExceptionIfNecessary();
                 return ((bool)(this.results[2]));
@@ -2463,7 +2463,7 @@ namespace Common.FermionService {
             }
         }
         
-        public bool mPackageExportNoticePdfResult {
+        public bool Result {
             get {
                 this.RaiseExceptionIfNecessary();
                 return ((bool)(this.results[1]));
@@ -2602,7 +2602,7 @@ namespace Common.FermionService {
             }
         }
         
-        public bool mPackageExportRequestXmlResult {
+        public bool Result {
             get {
                 this.RaiseExceptionIfNecessary();
                 return ((bool)(this.results[1]));
@@ -2921,7 +2921,7 @@ namespace Common.FermionService {
             }
         }
         
-        public string idInPool {
+        public string Result {
             get {
                 this.RaiseExceptionIfNecessary();
                 return ((string)(this.results[1]));
@@ -3077,7 +3077,7 @@ namespace Common.FermionService {
             }
         }
         
-        public long mPersonDeleteResult {
+        public long Result {
             get {
                 this.RaiseExceptionIfNecessary();
                 return ((long)(this.results[1]));
@@ -3129,7 +3129,7 @@ namespace Common.FermionService {
             }
         }
         
-        public long mPersonInsertResult {
+        public long Result {
             get {
                 this.RaiseExceptionIfNecessary();
                 return ((long)(this.results[1]));
@@ -3181,7 +3181,7 @@ namespace Common.FermionService {
             }
         }
         
-        public long mPersonUpdateResult {
+        public long Result {
             get {
                 this.RaiseExceptionIfNecessary();
                 return ((long)(this.results[1]));
@@ -3507,7 +3507,7 @@ namespace Common.FermionService {
             this.results = results;
         }
         
-        public string[][] errors {
+        public string[][] Result {
             get {
                 this.RaiseExceptionIfNecessary();
                 return ((string[][])(this.results[0]));
@@ -4690,7 +4690,7 @@ namespace Common.FermionService {
             }
         }
         
-        public string[][] errors {
+        public string[][] Result {
             get {
                 this.RaiseExceptionIfNecessary();
                 return ((string[][])(this.results[1]));

@@ -226,6 +226,7 @@ namespace GalreTec
             {
                 switch (resultType)
                 {
+                    case eSummaryTypes.Full:
                     case eSummaryTypes.List:
                         {
                             var sb = new StringBuilder();
@@ -252,6 +253,7 @@ namespace GalreTec
                         }
                         break;
 
+                    case eSummaryTypes.AddressInfoToEncashmentParticipants:
                     case eSummaryTypes.FullForPrint:
                         {
                             var sb = new StringBuilder();
@@ -369,6 +371,8 @@ namespace GalreTec
             {
                 switch (resultType)
                 {
+                    case eSummaryTypes.Full:
+                    case eSummaryTypes.SearchDocument:
                     case eSummaryTypes.List:
                         {
                             var sb = new StringBuilder();
@@ -725,6 +729,8 @@ namespace GalreTec
             {
                 switch (resultType)
                 {
+                    case eSummaryTypes.Full:
+                    case eSummaryTypes.SearchDocument:
                     case eSummaryTypes.List:
                         {
                             var sb = new StringBuilder();
@@ -1437,7 +1443,7 @@ namespace GalreTec
         /// <summary>
         /// The List and print forms both return the name at index 1.
         /// </summary>
-        public static void mServicesNew(eSummaryTypes resultType, string[] aData, ref string sResult)
+        public static void mServicesNew(eSummaryTypes resultType, string[] aData, out string sResult)
         {
             if (aData != null)
             {
@@ -1471,7 +1477,7 @@ namespace GalreTec
             }
         }
 
-        public static void mServicesCodifier(eSummaryTypes resultType, string[] aData, ref string sResult)
+        public static void mServicesCodifier(eSummaryTypes resultType, string[] aData, out string sResult)
         {
             if (aData != null)
             {
@@ -1508,7 +1514,7 @@ namespace GalreTec
         /// <summary>
         /// The List and print forms both return index 3.
         /// </summary>
-        public static void mServicesExecutor(eSummaryTypes resultType, string[] aData, ref string sResult)
+        public static void mServicesExecutor(eSummaryTypes resultType, string[] aData, out string sResult)
         {
             if (aData != null)
             {
