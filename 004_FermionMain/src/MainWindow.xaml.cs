@@ -346,7 +346,7 @@ namespace FermionMain
 			}
 		}
 
-		private void PackageBlank_AnyButtonClick(object sender, clLeftSideButtonClickEventArgs e)
+		private void PackageControl_AnyButtonClick(object sender, clLeftSideButtonClickEventArgs e)
 		{
 			if (e.pControlLabel == eLeftSideControlLabel.ForceRefreshing)
 			{
