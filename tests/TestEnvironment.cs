@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using Xunit;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
@@ -14,6 +15,14 @@ namespace Fermion.Tests
     {
         private static readonly object _lock = new object();
         private static string _folder;
+        private static SignMeServer.SignMeService _signMe;
+
+        /// <summary>
+        /// The e-signature service base (user parameter FRMTPR0517; the library appends ":443" to
+        /// some paths) and the statistics base (FRMTPR0518), both the stand-in on this machine.
+        /// </summary>
+        public const string SignMeBase = "http://127.0.0.1";
+        public const string SignMeStatisticBase = "http://127.0.0.1/api";
 
         public const string BaseUri = "http://localhost:60211/FermionService.svc";
         public const string AdminUri = "http://localhost:60211/FermionAdminService.svc";
@@ -29,9 +38,30 @@ namespace Fermion.Tests
                     File.WriteAllText(Path.Combine(_folder, "Config.xml"),
                         "<Config><BaseUri>" + BaseUri + "</BaseUri><AdminUri>" + AdminUri + "</AdminUri></Config>");
                     Environment.CurrentDirectory = _folder;
+                    // The library reads both bases once, the first time it is used, as the
+                    // program does after sign-in.
+                    var saved = Common.clUserData.pInstance.pParamList;
+                    Common.clUserData.pInstance.pParamList = new[]
+                    {
+                        new[] { "", "", "", "FRMTPR0517", SignMeBase },
+                        new[] { "", "", "", "FRMTPR0518", SignMeStatisticBase },
+                    };
+                    Assert.StartsWith(SignMeBase, SignMeLibrary.SignMeCommon.RequestUrl);
+                    Common.clUserData.pInstance.pParamList = saved;
                 }
                 return _folder;
             }
+        }
+
+        /// <summary>
+        /// Starts the e-signature stand-in (stubs/SignMeServer) in this process, once.
+        /// </summary>
+        public static void SignMe()
+        {
+            Init();
+            lock (_lock)
+                if (_signMe == null)
+                    _signMe = SignMeServer.SignMeService.Start();
         }
     }
 }

@@ -59,6 +59,8 @@ namespace SignMeLibrary
                     (int)((HttpWebResponse)resp).StatusCode,
                     // Далее строку
                     ((HttpWebResponse)resp).StatusCode);
+                // The connection is freed only when the response is closed.
+                resp.Close();
             }
             catch (WebException webEx)
             {
@@ -132,6 +134,8 @@ namespace SignMeLibrary
                     (int)((HttpWebResponse)resp).StatusCode,
                     // Далее строку
                     ((HttpWebResponse)resp).StatusCode);
+                // The connection is freed only when the response is closed.
+                resp.Close();
             }
             catch (WebException webEx)
             {
@@ -207,6 +211,8 @@ namespace SignMeLibrary
                     (int)((HttpWebResponse)resp).StatusCode,
                     // Далее строку
                     ((HttpWebResponse)resp).StatusCode);
+                // The connection is freed only when the response is closed.
+                resp.Close();
             }
             catch (WebException webEx)
             {
@@ -296,6 +302,8 @@ namespace SignMeLibrary
                     (Int32)((HttpWebResponse)resp).StatusCode,
                     // Далее строку
                     ((HttpWebResponse)resp).StatusCode);
+                // The connection is freed only when the response is closed.
+                resp.Close();
             }
             catch (WebException webEx)
             {
@@ -367,6 +375,8 @@ namespace SignMeLibrary
                         callParametersXML.errorDesc = "Сервис SignMe. Произошла ошибка при обработке файла \"" + callParametersXML.fileName + "\" ..." + Environment.NewLine + "Обратитесь к администратору.";
                     }
                 }
+                // The connection is freed only when the response is closed.
+                resp.Close();
             }
             catch (WebException webEx)
             {
@@ -477,6 +487,8 @@ namespace SignMeLibrary
                     (int)((HttpWebResponse)resp).StatusCode,
                     // Далее строку
                     ((HttpWebResponse)resp).StatusCode);
+                // The connection is freed only when the response is closed.
+                resp.Close();
             }
             catch (WebException webEx)
             {

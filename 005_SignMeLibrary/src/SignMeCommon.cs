@@ -751,9 +751,10 @@ namespace SignMeLibrary
 
         static string urlSignMeService = string.IsNullOrEmpty(Common.clUserData.pInstance.mParamValueGet("FRMTPR0517")) ? "https://sign.me" : Common.clUserData.pInstance.mParamValueGet("FRMTPR0517").Trim();
         /// <summary>
-        /// The statistics URLs never depend on isSandBox.
+        /// The statistics URLs never depend on isSandBox. The base is the user parameter
+        /// FRMTPR0518, as the service base is FRMTPR0517.
         /// </summary>
-        static string urlSignMeStatistic = "https://gost.sign.me/api";
+        static string urlSignMeStatistic = string.IsNullOrEmpty(Common.clUserData.pInstance.mParamValueGet("FRMTPR0518")) ? "https://gost.sign.me/api" : Common.clUserData.pInstance.mParamValueGet("FRMTPR0518").Trim();
 
         /// <summary>
         /// Получение URL для аутентификации в статистике
@@ -1105,9 +1106,10 @@ namespace SignMeLibrary
                     callParameters.errorDesc += "\nПроизошла ошибка. Сообщение: " + ex.Message;
                     return false;
                 }
+                return true;
             }
 
-            return true;
+            return false;
         }
 
         /// <summary>
@@ -1155,9 +1157,8 @@ namespace SignMeLibrary
         /// <returns></returns>
         public static bool SignatureCheckFast(string additionalPart)
         {
-            // FastCheckUrl already ends with "/", and the format adds another one, so the path
-            // contains "//" before additionalPart.
-            CallParameters callParameters = new CallParameters() { uri = string.Format("{0}/{1}", SignMeCommon.FastCheckUrl, additionalPart), httpRequestType = HTTP_RequestType.Get };
+            // FastCheckUrl already ends with "/".
+            CallParameters callParameters = new CallParameters() { uri = SignMeCommon.FastCheckUrl + additionalPart, httpRequestType = HTTP_RequestType.Get };
 
             return SignMeCall.HTTP_Request(callParameters, "application/json", "application/x-www-form-urlencoded; charset=utf-8");
         }
@@ -1174,8 +1175,8 @@ namespace SignMeLibrary
             // The out values stay empty when the request fails.
             status = String.Empty;
             comment = String.Empty;
-            // FastMultiCheckUrl also ends with "/", so the format produces the same doubled slash.
-            CallParameters callParameters = new CallParameters() { uri = string.Format("{0}/{1}", SignMeCommon.FastMultiCheckUrl, additionalPart), httpRequestType = HTTP_RequestType.Get };
+            // FastMultiCheckUrl also ends with "/".
+            CallParameters callParameters = new CallParameters() { uri = SignMeCommon.FastMultiCheckUrl + additionalPart, httpRequestType = HTTP_RequestType.Get };
 
             bool bStatus = SignMeCall.HTTP_Request(callParameters, "application/json", "application/x-www-form-urlencoded; charset=utf-8");                                              
 
