@@ -16,6 +16,7 @@ namespace Fermion.Tests
         private static readonly object _lock = new object();
         private static string _folder;
         private static SignMeServer.SignMeService _signMe;
+        private static FermionServer.FermionHost _fermion;
 
         /// <summary>
         /// The e-signature service base (user parameter FRMTPR0517; the library appends ":443" to
@@ -51,6 +52,23 @@ namespace Fermion.Tests
                 }
                 return _folder;
             }
+        }
+
+        /// <summary>
+        /// Starts the backend stand-in (stubs/FermionServer) in this process, once, at the address
+        /// Config.xml names; its data files are copied beside the tests. A test calls it first
+        /// thing in its own body, since it also clears the test's synchronization context.
+        /// </summary>
+        public static FermionServer.Operations Fermion()
+        {
+            Init();
+            // The client posts its completions to the caller's context: as in the program, a
+            // thread that waits for one must not be the thread that context runs on.
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
+            lock (_lock)
+                if (_fermion == null)
+                    _fermion = FermionServer.FermionHost.Start("http://localhost:60211/", Path.GetDirectoryName(typeof(TestEnvironment).Assembly.Location));
+            return _fermion.pOperations;
         }
 
         /// <summary>

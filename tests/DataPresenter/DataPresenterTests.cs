@@ -70,7 +70,7 @@ namespace Fermion.Tests.DataPresenterPart
         /// </summary>
         private static X509Certificate2 SelfSignedCertificate()
         {
-            string pfx = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DataPresenter", "signer.pfx");
+            string pfx = Path.Combine(Path.GetDirectoryName(typeof(DataPresenterTests).Assembly.Location), "DataPresenter", "signer.pfx");
             return new X509Certificate2(pfx, "p", X509KeyStorageFlags.Exportable);
         }
 
