@@ -422,15 +422,15 @@ namespace DataPresenter
 
                     // Папка для хранения документов по данному запросу
                     string sReqestRegisterFolder = sDefaultPath + "\\REQ" + ((pBlank != null) ? pBlank[(int)eRequestRegister.ido_CADR] : string.Empty);
-                    // The full LANRENEX path is normalised to end with exactly one backslash so it can
+                    // The full LANRENEX path is normalised to end with exactly one separator so it can
                     // be compared as a prefix with the request folder.
-                    string sDefaultFullPath = Path.GetFullPath(sDefaultPath).TrimEnd('\\') + "\\";
+                    string sDefaultFullPath = Path.GetFullPath(sDefaultPath).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
                     // The folder name is built from a value in the blank, so the resolved path
                     // must stay inside the LANRENEX folder. GetFullPath resolves ".." segments, and the
-                    // trailing backslash on both sides makes the prefix match stop at a folder
+                    // trailing separator on both sides makes the prefix match stop at a folder
                     // boundary, so "LANRENEX2" does not pass as "LANRENEX". If the check fails, the caller
                     // sees the same "no file" error as for an empty reply.
-                    if (!Path.GetFullPath(sReqestRegisterFolder + "\\").StartsWith(sDefaultFullPath, StringComparison.OrdinalIgnoreCase))
+                    if (!Path.GetFullPath(sReqestRegisterFolder + Path.DirectorySeparatorChar).StartsWith(sDefaultFullPath, StringComparison.OrdinalIgnoreCase))
                     {
                         pState = eDataState.UpdateError;
                         mOnDataUpdate(this, new clDataUpdateEventArgs(new string[][] { new string[] { "", "Нет файла." } }));

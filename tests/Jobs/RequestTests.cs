@@ -1,0 +1,83 @@
+using System;
+using System.IO;
+using System.Linq;
+using DataPresenter;
+using GalreTec;
+using Xunit;
+
+namespace Fermion.Tests.Jobs
+{
+    public class RequestTests
+    {
+        private const eDataTypes All = eDataTypes.Blank | eDataTypes.List | eDataTypes.Search;
+
+        private static string NewPerson(string lastName)
+        {
+            var person = new clPerson(All);
+            person.pBlank[stPersonBlank.LASTNAME] = lastName;
+            Job.Wait<clDataInsertEventArgs>(h => person.eDataInsert += h, h => person.eDataInsert -= h, person.mBlankInsert);
+            return person.pBlank[1];
+        }
+
+        private static string[] Link(string type, string detail, string role)
+        {
+            var link = new string[clDataElementsLength.CRT_LINK];
+            link[stCrtLink.ID_LNKT] = type;
+            link[stCrtLink.ID_DTL] = detail;
+            link[stCrtLink.ID_TPRQ] = role;
+            return link;
+        }
+
+        /// <summary>
+        /// A registration request in a package: its declarant and the participants of the
+        /// transfer come back apart, whatever the number of declarants; it is printed, counted
+        /// in the statistics and deleted.
+        /// </summary>
+        [Fact]
+        public void RegisterRequestIsSavedLoadedPrintedAndDeleted()
+        {
+            Assert.Null(Job.SignIn("ivanov", "ivanov-password"));
+            var package = new clPackage(All);
+            package.mCollectionCreate(ePackageCollection.All, eDataTypes.List);
+            Job.Wait<clDataInsertEventArgs>(h => package.eDataInsert += h, h => package.eDataInsert -= h, package.mBlankInsert);
+
+            string declarant = NewPerson("Заявителев"), seller = NewPerson("Продавцов");
+            var request = new clRequestRegister(All);
+            request.pPackageData = package;
+            request.pBlank[stRequestBlank.REQ_NUMBER] = "R-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            request.pBlank[stRequestBlank.REQ_DATE] = DateTime.Today.ToString("dd.MM.yyyy");
+            request.pBlank[stRequestBlank.ID_TRQR] = "TRQR_REG";
+            request.pBlank[stRequestBlank.ID_TPSB] = "TPSB_PHF";
+            request.pLinkData.Add(Link(stCrtLnkType.CLT_PRSN, declarant, stTP_RQ_VAL.TPRQ_DC));
+            request.pLinkData.Add(Link("CLT_PPF   ", seller, stTP_RQ_VAL.TPRQ_NL));
+            var inserted = Job.Wait<clDataInsertEventArgs>(h => request.eDataInsert += h, h => request.eDataInsert -= h, request.mBlankInsertNew);
+            Assert.Null(inserted.pErrors);
+            long id = long.Parse(request.pBlank[stRequestBlank.ID]);
+
+            var loaded = new clRequestRegister(All);
+            loaded.mCollectionCreate(eRequestRegisterCollection.All, eDataTypes.List);
+            Assert.Null(Job.Wait<clBlankLoadEventArgs>(h => loaded.eBlankLoad += h, h => loaded.eBlankLoad -= h, () => loaded.mBlankLoad(id)).pErrors);
+            Assert.Equal(new[] { "Заявителев" }, loaded.pPersonDeclarant.pList.Select(p => p[stPersonList.LASTNAME]).ToArray());
+            Assert.Equal(new[] { "Продавцов" }, loaded.pPersonMove.pList.Select(p => p[stPersonList.LASTNAME]).ToArray());
+            Assert.Equal(2, loaded.pLinkData.Count);
+            Assert.Contains("ошибок нет", package.mValidate(long.Parse(package.pBlank[0])));
+
+            loaded.pBlank[stRequestBlank.REQ_TEXT] = "исправлено";
+            loaded.pPackageData = package;
+            Assert.Null(Job.Wait<clDataUpdateEventArgs>(h => loaded.eDataUpdate += h, h => loaded.eDataUpdate -= h, loaded.mBlankUpdateNew).pErrors);
+
+            var printed = Job.Wait<clDataUpdateEventArgs>(h => loaded.eDataUpdate += h, h => loaded.eDataUpdate -= h, () => loaded.mRequestRegisterPrint((int)id, "REG"));
+            Assert.Null(printed.pErrors);
+            Assert.Contains("исправлено", File.ReadAllText(loaded.pURLReport));
+
+            var statistic = new clRequestStatistic();
+            var counted = Job.Wait<clDataLoadEventArgs>(h => statistic.eDataLoad += h, h => statistic.eDataLoad -= h,
+                () => statistic.mGetRequestStatistic(null, null, null, new[] { "TRQR_REG" }, new[] { DateTime.Today, DateTime.Today }));
+            Assert.Null(counted.pErrors);
+            Assert.True(int.Parse(statistic.pList.Single()[1]) >= 1);
+
+            Assert.Null(Job.Wait<clDataEventArgs>(h => loaded.eDataDelete += h, h => loaded.eDataDelete -= h, () => loaded.mDelete()).pErrors);
+            Assert.NotNull(Job.Wait<clBlankLoadEventArgs>(h => loaded.eBlankLoad += h, h => loaded.eBlankLoad -= h, () => loaded.mBlankLoad(id)).pErrors);
+        }
+    }
+}
