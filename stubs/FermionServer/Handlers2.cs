@@ -346,11 +346,14 @@ namespace FermionServer
             });
 
             Table settings = T("ReservationSettings");
+            // settings are found by their id or else by executor and window
+            Func<string[], Record> setting = data => _records.Find(Records.Value(data, settings.IdIndex), settings)
+                ?? _records.Of(settings).FirstOrDefault(r => new[] { stReservationSettingsBlank.EXECUTOR_ID_DPT, stReservationSettingsBlank.EXECUTOR_ID, stReservationSettingsBlank.WINDOW_ID }.All(i => r.Blank[i] == Records.Value(data, i)));
             H("mReservationSettingsSearch", c => c.Result = _records.Of(settings).Where(r => _records.Matches(r, c.A("searchParams"))).Select(mListRow).ToArray());
             H("mReservationSettingsInsert", c => _records.Insert(settings, c.A("data"), mOwner(c)));
             H("mReservationSettingsGet", c =>
             {
-                Record record = _records.Find(Records.Value(c.A("data"), settings.IdIndex), settings);
+                Record record = setting(c.A("data"));
                 if (record == null)
                     c.Out["errors"] = mError("ORA-20404: настройки не найдены");
                 else
@@ -359,13 +362,14 @@ namespace FermionServer
             H("mReservationSettingsUpdate", c =>
             {
                 string[] data = c.A("data");
-                Record record = _records.Find(Records.Value(data, settings.IdIndex), settings);
+                Record record = setting(data);
                 if (record == null)
                 {
                     c.Out["errors"] = mError("ORA-20404: настройки не найдены");
                     return;
                 }
                 record.Blank = (string[])data.Clone();
+                record.Blank[settings.IdIndex] = record.Id.ToString();
                 c.Result = _records.Of(settings).Select(mListRow).ToArray();
             });
 
