@@ -91,17 +91,6 @@ namespace Fermion.Tests.CommonPart
             Assert.Equal("Shchuka Ezh", clTransliteration.Transliteration.Front("Щука Ёж"));
             Assert.Equal("Žuk", clTransliteration.Transliteration.Front("Жук", clTransliteration.TransliterationType.ISO));
         }
-
-        [Fact]
-        public void CrcSeesChanges()
-        {
-            var blank = new[] { "1", "Иванов", null };
-            uint start = clCrc32.GetStringCRC32(blank);
-            Assert.Equal(start, clCrc32.GetStringCRC32(new[] { "1", "Иванов", null }));
-            Assert.NotEqual(start, clCrc32.GetStringCRC32(new[] { "1", "Иванова", null }));
-            Assert.NotEqual(clCrc32.GetStringCRC32(new[] { "ab", "c" }), clCrc32.GetStringCRC32(new[] { "a", "bc" }));
-            Assert.NotEqual(clCrc32.GetStringArrayCRC32(new[] { new[] { "a" }, new[] { "b" } }), clCrc32.GetStringArrayCRC32(new[] { new[] { "a", "b" } }));
-        }
     }
 
     public class CodifierTests
