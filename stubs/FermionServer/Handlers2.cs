@@ -91,7 +91,7 @@ namespace FermionServer
         private void mRequestHandlers()
         {
             Table table = T("Request");
-            H("mRequestsSearch", c => c.Result = _records.Of(table).Where(r => _records.Matches(r, c.A("searchParams"))).Select(mListRow).ToArray());
+            mCrud("Request", null, null, null, null, "mRequestsSearch");
             H("mRequestInsertNew", c =>
             {
                 string[] data = c.A("data");
@@ -349,7 +349,7 @@ namespace FermionServer
             // settings are found by their id or else by executor and window
             Func<string[], Record> setting = data => _records.Find(Records.Value(data, settings.IdIndex), settings)
                 ?? _records.Of(settings).FirstOrDefault(r => new[] { stReservationSettingsBlank.EXECUTOR_ID_DPT, stReservationSettingsBlank.EXECUTOR_ID, stReservationSettingsBlank.WINDOW_ID }.All(i => r.Blank[i] == Records.Value(data, i)));
-            H("mReservationSettingsSearch", c => c.Result = _records.Of(settings).Where(r => _records.Matches(r, c.A("searchParams"))).Select(mListRow).ToArray());
+            mCrud("ReservationSettings", null, null, null, null, "mReservationSettingsSearch");
             H("mReservationSettingsInsert", c => _records.Insert(settings, c.A("data"), mOwner(c)));
             H("mReservationSettingsGet", c =>
             {
@@ -374,7 +374,7 @@ namespace FermionServer
             });
 
             Table reservations = T("Reservation");
-            H("mReservationSearch", c => c.Result = _records.Of(reservations).Where(r => _records.Matches(r, c.A("searchParams"))).Select(mListRow).ToArray());
+            mCrud("Reservation", null, null, null, null, "mReservationSearch");
             H("mReservationInsert", c =>
             {
                 string[] data = c.A("data");
@@ -456,7 +456,6 @@ namespace FermionServer
 
         private void mAdminHandlers()
         {
-            Table users = T("User");
             Func<Call, User> userOf = c => _users.Values.FirstOrDefault(u => u.Record.Id == c.L("id"));
             H("mUserInsert", c =>
             {
@@ -499,7 +498,7 @@ namespace FermionServer
                     c.Result = new[] { rows[0], null, rows[1], rows[2], rows[3] };
                 }
             });
-            H("mUserSearch", c => c.Result = _records.Of(users).Where(r => _records.Matches(r, c.A("searchParams"))).Select(mListRow).ToArray());
+            mCrud("User", null, null, null, null, "mUserSearch");
             H("mUserDelete", c =>
             {
                 User user = userOf(c);
@@ -612,29 +611,7 @@ namespace FermionServer
                 }
             });
             H("mBillingLicenceSearch", c => c.Result = _records.Of(licences).Where(r => _records.Matches(r, c.A("searchParams"))).Select(billed).ToArray());
-            Table payments = T("BillingPayment");
-            H("mBillingPaymentInsert", c => c.Result = _records.Insert(payments, c.A("data"), mOwner(c)).Id);
-            H("mBillingPaymentUpdate", c =>
-            {
-                string[] data = c.A("data");
-                Record record = _records.Find(Records.Value(data, payments.IdIndex), payments);
-                if (record == null)
-                {
-                    c.Out["errors"] = mError("ORA-20404: платеж не найден");
-                    return;
-                }
-                record.Blank = (string[])data.Clone();
-                c.Result = record.Id;
-            });
-            H("mBillingPaymentGet", c =>
-            {
-                Record record = _records.Find(c.L("id"), payments);
-                if (record == null)
-                    c.Out["errors"] = mError("ORA-20404: платеж не найден");
-                else
-                    c.Result = new[] { (string[])record.Blank.Clone() };
-            });
-            H("mBillingPaymentSearch", c => c.Result = _records.Of(payments).Where(r => _records.Matches(r, c.A("searchParams"))).Select(mListRow).ToArray());
+            mCrud("BillingPayment", "mBillingPaymentInsert", "mBillingPaymentUpdate", "mBillingPaymentGet", null, "mBillingPaymentSearch");
             H("mBillingRateListGet", c => c.Result = _rates.ToArray());
         }
 
