@@ -89,7 +89,7 @@ namespace FermionServer
         /// <summary>
         /// A message contract of Common: its fields are the call's inputs, and the response
         /// contract's fields are filled from the outputs (the field named op + "Result" from
-        /// Result).
+        /// Result). An error answer gives back none of the inputs (so an idInPool result is null).
         /// </summary>
         private Message mWrapped(Message request, string op, MethodInfo method, OperationContractAttribute attribute)
         {
@@ -99,13 +99,16 @@ namespace FermionServer
             foreach (FieldInfo field in requestType.GetFields())
                 inputs[field.Name] = field.GetValue(typed);
             Dictionary<string, object> outputs = pOperations.mCall(op, inputs);
+            bool failed = outputs.ContainsKey("errors");
             object response = Activator.CreateInstance(method.ReturnType);
             foreach (FieldInfo field in method.ReturnType.GetFields())
             {
                 string name = field.Name == op + "Result" ? "Result" : field.Name;
                 object value;
-                if (outputs.TryGetValue(name, out value) || inputs.TryGetValue(name, out value))
+                if (outputs.TryGetValue(name, out value) || (!failed && inputs.TryGetValue(name, out value)))
                     field.SetValue(response, mConvert(value, field.FieldType));
+                else if (failed && name == "Result")
+                    field.SetValue(response, mFailed(field.FieldType));
             }
             return TypedMessageConverter.Create(method.ReturnType, attribute.ReplyAction).ToMessage(response, request.Version);
         }
@@ -130,23 +133,43 @@ namespace FermionServer
                 }
             }
             Dictionary<string, object> outputs = pOperations.mCall(op, inputs);
+            bool failed = outputs.ContainsKey("errors");
             var parts = new List<KeyValuePair<string, KeyValuePair<Type, object>>>();
             if (method.ReturnType != typeof(void))
             {
                 var name = method.ReturnParameter.GetCustomAttribute<MessageParameterAttribute>();
                 object value;
-                outputs.TryGetValue("Result", out value);
+                if (!outputs.TryGetValue("Result", out value) && failed)
+                    value = mFailed(method.ReturnType);
                 parts.Add(new KeyValuePair<string, KeyValuePair<Type, object>>(name != null ? name.Name : op + "Result", new KeyValuePair<Type, object>(method.ReturnType, mConvert(value, method.ReturnType))));
             }
             foreach (ParameterInfo parameter in method.GetParameters().Where(p => p.ParameterType.IsByRef))
             {
                 Type type = parameter.ParameterType.GetElementType();
                 object value;
-                if (!outputs.TryGetValue(parameter.Name, out value))
+                if (!outputs.TryGetValue(parameter.Name, out value) && !failed)
                     inputs.TryGetValue(parameter.Name, out value);
                 parts.Add(new KeyValuePair<string, KeyValuePair<Type, object>>(parameter.Name, new KeyValuePair<Type, object>(type, mConvert(value, type))));
             }
             return Message.CreateMessage(request.Version, attribute.ReplyAction, new PartsWriter(op + "Response", ns, parts));
+        }
+
+        /// <summary>
+        /// The result of an error answer whose handler set none: -1 for a signed number (the
+        /// completions read a negative result as a failure), else the type's default.
+        /// </summary>
+        private static object mFailed(Type type)
+        {
+            switch (Type.GetTypeCode(type))
+            {
+                case TypeCode.Int16:
+                case TypeCode.Int32:
+                case TypeCode.Int64:
+                case TypeCode.Decimal:
+                case TypeCode.Double:
+                    return Convert.ChangeType(-1, type);
+            }
+            return mConvert(null, type);
         }
 
         private static object mConvert(object value, Type type)

@@ -205,9 +205,9 @@ namespace FermionServer
         }
 
         /// <summary>
-        /// Insert gives a new id, update replaces the blank, get gives the blank and then the list
-        /// rows of the records its id columns name, delete removes, search gives the list rows of
-        /// the records that match.
+        /// Insert gives a new id, update replaces the blank, get gives the blank, the list rows of
+        /// the records its id columns name and (documents, payments) its file rows, delete
+        /// removes, search gives the list rows of the records that match.
         /// </summary>
         private void mCrud(string name, string insert, string update, string get, string delete, string search)
         {
@@ -285,18 +285,23 @@ namespace FermionServer
                     Record related = _records.Find(Records.Value(record.Blank, Records.Column(record.Table.Blank, record.Table.Related[i])), T(tables[i]));
                     rows.Add(related == null ? null : mListRow(related));
                 }
+            if (record.Table.Name == "Document" || record.Table.Name == "Payment")
+                rows.AddRange(mAttachedFileRows(record.Id));
             return rows.ToArray();
         }
 
         /// <summary>
-        /// The list row of a record, with the columns the server computes for packages.
+        /// The list row of a record, with the columns the server computes for packages (the type
+        /// is that of its first request).
         /// </summary>
         private string[] mListRow(Record record)
         {
             string[] list = _records.ToList(record);
             if (record.Table.Name == "Package")
             {
-                list[stPackageList.REQUEST_COUNT] = mRequestsOfPackage(record.Id).Count().ToString();
+                List<long> requests = mRequestsOfPackage(record.Id).ToList();
+                list[stPackageList.REQUEST_COUNT] = requests.Count.ToString();
+                list[stPackageList.REQUEST_TYPE] = requests.Select(id => _records.Find(id).Blank[stRequestBlank.ID_TRQR]).FirstOrDefault();
                 list[stPackageList.USR_LOGIN] = record.Owner;
             }
             return list;
@@ -314,6 +319,9 @@ namespace FermionServer
             link[stCrtLink.DT_FR] = Now();
             if (string.IsNullOrEmpty(link[stCrtLink.ID_MSTR]))
                 link[stCrtLink.ID_MSTR] = master;
+            // the client parses column 5 of every link row: a link with no detail holds 0
+            if (string.IsNullOrEmpty(link[stCrtLink.ID_DTL]))
+                link[stCrtLink.ID_DTL] = "0";
             _links.Add(link);
             return link;
         }

@@ -259,6 +259,18 @@ namespace FermionServer
             return file;
         }
 
+        /// <summary>
+        /// The rows of the files sent for a record, as mAttachedFileFromRow reads them: id, name,
+        /// extension, complete flag, link id, link type, link type name, description.
+        /// </summary>
+        private IEnumerable<string[]> mAttachedFileRows(long master)
+        {
+            return _files.Where(f => f.Master == master).Select(f => new[]
+            {
+                f.Id.ToString(), Path.GetFileNameWithoutExtension(f.Name), Path.GetExtension(f.Name).TrimStart('.'), "1", f.Id.ToString(), f.Lnkt, f.Lnkt, null
+            });
+        }
+
         private void mFileHandlers()
         {
             H("mFilesDataSend", c =>

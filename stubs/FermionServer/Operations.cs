@@ -69,6 +69,7 @@ namespace FermionServer
         private readonly Dictionary<string, User> _users = new Dictionary<string, User>();
         private readonly Dictionary<string, Session> _sessions = new Dictionary<string, Session>();
         private readonly List<string[]> _systemParams = new List<string[]>();
+        private readonly List<string[]> _paramsOfAll = new List<string[]>();
         private readonly List<string[]> _codifierValues = new List<string[]>();
         private readonly List<string[]> _codifierProperties = new List<string[]>();
         private readonly List<string[]> _rates = new List<string[]>();
@@ -155,6 +156,8 @@ namespace FermionServer
                         mUserRecord(user);
                         break;
                     case "param":
+                        if (f[1] == "*")
+                            _paramsOfAll.Add(new[] { f[2], f[3] });
                         foreach (User u in f[1] == "*" ? _users.Values.ToList() : new List<User> { _users[f[1]] })
                             mParamSet(u, f[2], f[3]);
                         break;
@@ -180,7 +183,7 @@ namespace FermionServer
 
         /// <summary>
         /// Every user is also an admin record (stUserBlank), so the admin screens see the same
-        /// users that sign in.
+        /// users that sign in; a user made later gets the parameters users.tsv gives all (*).
         /// </summary>
         private void mUserRecord(User user)
         {
@@ -193,6 +196,8 @@ namespace FermionServer
             blank[stUserBlank.ID_DPT] = "1";
             user.Record = _records.Insert(T("User"), blank, user.Login);
             _users[user.Login] = user;
+            foreach (string[] param in _paramsOfAll)
+                mParamSet(user, param[0], param[1]);
         }
 
         private void mParamSet(User user, string id, string value)
@@ -219,7 +224,7 @@ namespace FermionServer
                 object pool;
                 if (inputs.TryGetValue("idInPool", out pool) && !Open.Contains(op))
                 {
-                    call.Session = mSessionGet(pool as string);
+                    call.Session = mSessionGet(pool as string, op == "GetOKATOFromAddress");
                     if (call.Session == null)
                     {
                         call.Out["errors"] = mError("ORA-20001: Сессия не найдена. Выполните вход заново.");
@@ -256,13 +261,19 @@ namespace FermionServer
             }
         }
 
-        private Session mSessionGet(string idInPool)
+        /// <summary>
+        /// The session of an encrypted UID, or (where plainToo: clAddress sends the plain one) of
+        /// the UID itself.
+        /// </summary>
+        private Session mSessionGet(string idInPool, bool plainToo)
         {
             if (string.IsNullOrEmpty(idInPool))
                 return null;
+            Session session;
+            if (plainToo && _sessions.TryGetValue(idInPool, out session))
+                return session;
             try
             {
-                Session session;
                 return _sessions.TryGetValue(clCrypt.Decrypt(idInPool), out session) ? session : null;
             }
             catch (Exception)

@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using GalreTec;
 
 namespace FermionServer
@@ -72,7 +73,7 @@ namespace FermionServer
             if (layout == null)
                 return result;
             foreach (FieldInfo field in layout.GetFields(BindingFlags.Public | BindingFlags.Static).Where(f => f.FieldType == typeof(int)))
-                result[Norm(field.Name)] = (int)field.GetValue(null);
+                result[Norm(Regex.Replace(field.Name, "^p_(.+)_in$", "$1"))] = (int)field.GetValue(null);
             return result;
         }
 
@@ -109,8 +110,9 @@ namespace FermionServer
         }
 
         /// <summary>
-        /// A record matches when every filled search column that the blank also has matches the
-        /// blank's value: ids exactly, texts as a part, case aside (% and * are wildcards).
+        /// A record matches when every filled search column that the blank also has (p_X_in
+        /// pairs with X) matches the blank's value: ids exactly, texts as a part, case aside (%
+        /// and * are wildcards).
         /// </summary>
         public bool Matches(Record record, string[] search)
         {

@@ -59,7 +59,8 @@ namespace Fermion.Tests.Jobs
             person.pBlank[stPersonBlank.LASTNAME] = "Кузнецов";
             Job.Wait<clDataInsertEventArgs>(h => person.eDataInsert += h, h => person.eDataInsert -= h, person.mBlankInsert);
             Link(package, ePackageLinkType.Person, long.Parse(person.pBlank[1]));
-            Link(package, ePackageLinkType.Document, NewDocument("CMFM_APCMN"));
+            long documentId = NewDocument("CMFM_APCMN");
+            Link(package, ePackageLinkType.Document, documentId);
 
             clPackage loaded = Load(id);
             Assert.Equal("Пакет договора", loaded.pBlank[stPackageBlank.PAC_DESCR]);
@@ -108,6 +109,8 @@ namespace Fermion.Tests.Jobs
             var document = new clDocument(All);
             Assert.Null(Job.Wait<clDataInsertEventArgs>(h => document.eDataInsert += h, h => document.eDataInsert -= h,
                 () => document.mFilesDataSend(new Dictionary<string, byte[]> { { file, File.ReadAllBytes(file) } }, documentId, "DOC_FILE  ")).pErrors);
+            Assert.Null(Job.Wait<clBlankLoadEventArgs>(h => document.eBlankLoad += h, h => document.eBlankLoad -= h, () => document.mBlankLoad(documentId)).pErrors);
+            Assert.Equal("xml", document.pAttachedFileList.Single().pFileExtention);
 
             string[][] errors;
             Assert.False(package.mPackageRequestsSignCheck(packageId, out errors));

@@ -105,8 +105,13 @@ namespace Fermion.Tests.Jobs
             Assert.Null(Load(loaded, personId).pErrors);
             Assert.Equal("Тверь", loaded.pAddressF.pList[0][stAddressList.CITY]);
 
-            // a record that is not there is answered with the error row
+            // a record that is not there is answered with the error row, and updating it fails
             Assert.NotNull(Load(new clPerson(All), 1).pErrors);
+            var unsaved = new clPerson(All);
+            unsaved.pBlank[stPersonBlank.ID] = "1";
+            var updated = Job.Wait<clDataUpdateEventArgs>(h => unsaved.eDataUpdate += h, h => unsaved.eDataUpdate -= h, unsaved.mBlankUpdate);
+            Assert.Equal(eDataState.UpdateError, unsaved.pState);
+            Assert.Contains("не найдена", updated.pErrors[0][1]);
         }
     }
 }

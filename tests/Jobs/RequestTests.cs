@@ -29,9 +29,9 @@ namespace Fermion.Tests.Jobs
         }
 
         /// <summary>
-        /// A registration request in a package: its declarant and the participants of the
-        /// transfer come back apart, whatever the number of declarants; it is printed, counted
-        /// in the statistics and deleted.
+        /// A registration request in a package: its declarant (with an agent) and the
+        /// participants of the transfer come back apart, whatever the number of declarants, with
+        /// its value links; it is printed, counted in the statistics and deleted.
         /// </summary>
         [Fact]
         public void RegisterRequestIsSavedLoadedPrintedAndDeleted()
@@ -41,7 +41,7 @@ namespace Fermion.Tests.Jobs
             package.mCollectionCreate(ePackageCollection.All, eDataTypes.List);
             Job.Wait<clDataInsertEventArgs>(h => package.eDataInsert += h, h => package.eDataInsert -= h, package.mBlankInsert);
 
-            string declarant = NewPerson("Заявителев"), seller = NewPerson("Продавцов");
+            string declarant = NewPerson("Заявителев"), seller = NewPerson("Продавцов"), agent = NewPerson("Представителев");
             var request = new clRequestRegister(All);
             request.pPackageData = package;
             request.pBlank[stRequestBlank.REQ_NUMBER] = "R-" + Guid.NewGuid().ToString("N").Substring(0, 6);
@@ -50,6 +50,12 @@ namespace Fermion.Tests.Jobs
             request.pBlank[stRequestBlank.ID_TPSB] = "TPSB_PHF";
             request.pLinkData.Add(Link(stCrtLnkType.CLT_PRSN, declarant, stTP_RQ_VAL.TPRQ_DC));
             request.pLinkData.Add(Link("CLT_PPF   ", seller, stTP_RQ_VAL.TPRQ_NL));
+            string[] represented = Link("RQ_PRS_PRP", declarant, stTP_RQ_VAL.TPRQ_NL);
+            represented[stCrtLink.ID_SUBDTL] = agent;
+            request.pLinkData.Add(represented);
+            string[] form = Link("CLT_REQTP ", null, stTP_RQ_VAL.TPRQ_NL);
+            form[stCrtLink.ADD_INFO] = "Register19";
+            request.pLinkData.Add(form);
             var inserted = Job.Wait<clDataInsertEventArgs>(h => request.eDataInsert += h, h => request.eDataInsert -= h, request.mBlankInsertNew);
             Assert.Null(inserted.pErrors);
             long id = long.Parse(request.pBlank[stRequestBlank.ID]);
@@ -59,7 +65,9 @@ namespace Fermion.Tests.Jobs
             Assert.Null(Job.Wait<clBlankLoadEventArgs>(h => loaded.eBlankLoad += h, h => loaded.eBlankLoad -= h, () => loaded.mBlankLoad(id)).pErrors);
             Assert.Equal(new[] { "Заявителев" }, loaded.pPersonDeclarant.pList.Select(p => p[stPersonList.LASTNAME]).ToArray());
             Assert.Equal(new[] { "Продавцов" }, loaded.pPersonMove.pList.Select(p => p[stPersonList.LASTNAME]).ToArray());
-            Assert.Equal(2, loaded.pLinkData.Count);
+            Assert.Equal(4, loaded.pLinkData.Count);
+            Assert.Equal(int.Parse(agent), loaded.pDeclarants.Single().cpAgentSubjId);
+            Assert.Equal("Register19", loaded.pIdFormBlank);
             Assert.Contains("ошибок нет", package.mValidate(long.Parse(package.pBlank[0])));
 
             loaded.pBlank[stRequestBlank.REQ_TEXT] = "исправлено";

@@ -59,6 +59,10 @@ namespace Fermion.Tests.Jobs
             Assert.Equal(eDataState.UpdateOK, cancel.pState);
             Job.Wait<clDataLoadEventArgs>(h => found.eDataLoad += h, h => found.eDataLoad -= h, () => found.mListLoad(found.pSearch));
             Assert.Empty(found.pList);
+
+            var missing = Job.Wait<clDataUpdateEventArgs>(h => cancel.eDataUpdate += h, h => cancel.eDataUpdate -= h, cancel.mCancellation);
+            Assert.Equal(eDataState.UpdateError, cancel.pState);
+            Assert.Contains("резервирование не найдено", missing.pErrors[0][1]);
         }
 
         [Fact]

@@ -87,6 +87,7 @@ namespace Fermion.Tests.Jobs
             Assert.NotNull(errors);
             Assert.Equal(1, clProxy.pProxyAdminInstance.mInternetUserActivate(out errors, clCryptography.mEncrypt("sidorov"), clCryptography.mEncrypt("sidorov-password"), key));
             Assert.Null(Job.SignIn("sidorov", "sidorov-password"));
+            Assert.Equal("FRDSRL0101", clUserData.pInstance.mParamValueGet("FRMTPU0220"));
         }
     }
 }
