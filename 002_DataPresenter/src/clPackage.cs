@@ -714,9 +714,8 @@ namespace DataPresenter
                 searchParams[5] = detailId;
                 foreach (var cl in pLinks)
                 {
-                    // Compares against the raw masterId, while stored links hold string.Empty for
-                    // a null master, so a null master never matches an existing link.
-                    if (cl[5] == detailId && cl[4] == masterId && cl[3] == searchParams[3])
+                    // Compares with the master the link is stored under (string.Empty for none).
+                    if (cl[5] == detailId && cl[4] == searchParams[4] && cl[3] == searchParams[3])
                     { linkExist = true; mOnLinkSet(this, new clDataEventArgs()); }
 
                 }

@@ -61,6 +61,7 @@ namespace Fermion.Tests.Jobs
             Link(package, ePackageLinkType.Person, long.Parse(person.pBlank[1]));
             long documentId = NewDocument("CMFM_APCMN");
             Link(package, ePackageLinkType.Document, documentId);
+            Link(package, ePackageLinkType.Document, documentId);
 
             clPackage loaded = Load(id);
             Assert.Equal("Пакет договора", loaded.pBlank[stPackageBlank.PAC_DESCR]);

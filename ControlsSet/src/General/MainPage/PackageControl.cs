@@ -7,8 +7,8 @@ using GalreTec;
 namespace ControlsSet.General.MainPage
 {
     /// <summary>
-    /// Список пакетов пользователя, загружаемый через clPackage; кнопка "Обновить" сообщает
-    /// ForceRefreshing
+    /// Список пакетов пользователя (номер, дата, описание, вид заявлений), загружаемый через
+    /// clPackage; кнопка "Обновить" сообщает ForceRefreshing
     /// </summary>
     public class PackageControl : UserControl
     {
@@ -56,7 +56,7 @@ namespace ControlsSet.General.MainPage
                 {
                     string text = string.Empty;
                     clSummaryGet.mPacket(eSummaryTypes.List, row, ref text);
-                    _lstPackages.Items.Add(text);
+                    _lstPackages.Items.Add(string.Format("№ {0} от {1} {2} {3}", row[stPackageList.PAC_NUM], row[stPackageList.DATE_CREATE], row[stPackageList.PAC_DESCR], text).Trim());
                 }
             }));
         }
