@@ -166,6 +166,7 @@ namespace Common
             this.pModuleType = string.Empty;
             this.pParamList = null;
             this.pSystemParamList = null;
+            this.pAdditionalParam = null;
             this.pUserData = null;
             this.pUserResources.Clear();
             this.pPackageId = 0;

@@ -202,7 +202,7 @@ namespace DataPresenter
         /// </summary>
         internal override bool mDataValidate(out string errorText)
         {
-            bool b = !string.IsNullOrEmpty(TryGetOKATO());
+            bool b = OKATOisFound = !string.IsNullOrEmpty(TryGetOKATO());
             errorText = b ? string.Empty : "Не удалось определить ОКАТО по введённому адресу. Проверьте адрес ещё раз.";
             return true;
         }

@@ -57,6 +57,18 @@ namespace Fermion.Tests.GalreTecPart
             clSummaryGet.mJuridical(eSummaryTypes.IdInList, Row(12, (0, "42")), ref result);
             Assert.Equal("42", result);
         }
+
+        [Fact]
+        public void PrintedAddressNamesTheVillageCouncilAndRegionsTheirOkato()
+        {
+            string result = null;
+            clSummaryGet.mAddress(eSummaryTypes.FullForPrint, Row(38, (stAddressBlank.JUST_ID, "77"), (stAddressBlank.SOV_VIL, "Заречный")), ref result);
+            Assert.Equal(",  c/c Заречный", result);
+
+            var regions = new clRegionsAndTypesAndDates();
+            Assert.Equal("03000000000", regions.GetOKATOforCode(regions.GetCodeforName("Краснодарский край")));
+            Assert.Equal("04000000000", regions.GetOKATOforCode(regions.GetCodeforName("Красноярский край")));
+        }
     }
 
     public class SubstanceTests

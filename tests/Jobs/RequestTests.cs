@@ -87,5 +87,31 @@ namespace Fermion.Tests.Jobs
             Assert.Null(Job.Wait<clDataEventArgs>(h => loaded.eDataDelete += h, h => loaded.eDataDelete -= h, () => loaded.mDelete()).pErrors);
             Assert.NotNull(Job.Wait<clBlankLoadEventArgs>(h => loaded.eBlankLoad += h, h => loaded.eBlankLoad -= h, () => loaded.mBlankLoad(id)).pErrors);
         }
+
+        /// <summary>
+        /// clRequest.mDataValidate reads whether the validated address found its OKATO and the
+        /// payment rule (FRDSQT) of the user now signed in, not of the one before.
+        /// </summary>
+        [Fact]
+        public void RequestValidationReadsTheAddressOkatoAndTheSignedInUsersPaymentRule()
+        {
+            Assert.Null(Job.SignIn("ivanov", "ivanov-password"));
+            Assert.Null(Job.SignIn("demo", "demo-password"));
+            var request = new clRequest(All);
+            request.mCollectionCreate(eRequestCollection.All, All);
+            request.pBlank[stRequestBlank.ID_TRQR] = "TRQR_ONIGR";
+            string errors;
+            Assert.False(request.mDataValidate(out errors));
+            Assert.Contains("ОКАТО", errors);
+            Assert.Contains("документ оплат", errors);
+
+            request.pAddress.pBlank[stAddressBlank.REGION] = "Тверская область";
+            request.pAddress.mDataValidate(out errors);
+            Assert.Equal(string.Empty, errors);
+            Assert.Null(Job.SignIn("ivanov", "ivanov-password"));
+            request.mDataValidate(out errors);
+            Assert.DoesNotContain("ОКАТО", errors);
+            Assert.DoesNotContain("документ оплат", errors);
+        }
     }
 }

@@ -36,7 +36,7 @@ namespace Fermion.Tests.Jobs
             Assert.Equal(2, clCodifierValue.pInstance.pTP_SX.Count);
             Assert.Equal("Калининский район -> Тверская область", clCodifierValue.pInstance.mNameTreeFullByIdGet("TPRG0002", true));
             Assert.Equal("TPSX_M", clCodifierProperties.pInstance.mPropertiesDefault("TP_SX     ").Trim());
-            Assert.Equal("10", clUserData.pInstance.pAdditionalParam.Last().pValue);
+            Assert.Equal(stFRDSQT.FRMTEN0151, clUserData.pInstance.pAdditionalParam.Single().pValue);
             Assert.True(clSignature.pInstance.pNeedSign);
         }
 

@@ -261,7 +261,7 @@ namespace GalreTec
                                             string.IsNullOrEmpty(aData[5]) ? string.Empty : aData[5],
                                             string.IsNullOrEmpty(aData[6]) ? string.Empty : ", " + aData[6] + " " + aData[31],
                                             string.IsNullOrEmpty(aData[8]) ? string.Empty : ", " + aData[8] + " " + aData[33],
-                                            string.IsNullOrEmpty(aData[25]) ? string.Empty : ",  c/c " + aData[25],
+                                            string.IsNullOrEmpty(aData[26]) ? string.Empty : ",  c/c " + aData[26],
                                             string.IsNullOrEmpty(aData[10]) ? string.Empty : ", " + aData[34] + aData[10],
                                             string.IsNullOrEmpty(aData[12]) ? string.Empty : ", " + aData[35] + " " + aData[12],
                                             string.IsNullOrEmpty(aData[27]) ? string.Empty : ", " + aData[32] + aData[27],
