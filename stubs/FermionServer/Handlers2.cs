@@ -17,6 +17,9 @@ namespace FermionServer
     {
         #region requests
 
+        // The client and the stand-in write dates as dd.MM.yyyy, whatever the machine's culture.
+        private static readonly CultureInfo DayFirst = CultureInfo.GetCultureInfo("ru-RU");
+
         private static readonly string[][] RequestSlots =
         {
             new[] { clStringConst.TYPE_REQUEST_DECLARANT, clStringConst.CRT_LINK_PERSON, "Person" },
@@ -214,7 +217,7 @@ namespace FermionServer
                 foreach (Record record in _records.Of(table))
                 {
                     DateTime date;
-                    bool dated = DateTime.TryParse(record.Blank[stRequestBlank.REQ_DATE], out date);
+                    bool dated = DateTime.TryParse(record.Blank[stRequestBlank.REQ_DATE], DayFirst, DateTimeStyles.None, out date);
                     if (period.Length > 0 && (!dated || date.Date < period[0].Date)) continue;
                     if (period.Length > 1 && date.Date > period[1].Date) continue;
                     if (types != null && types.Length > 0 && !types.Contains(record.Blank[stRequestBlank.ID_TRQR])) continue;
@@ -232,7 +235,7 @@ namespace FermionServer
                     DateTime answer;
                     return r.Blank[stRequestBlank.IDM_USR_TO] == user && r.Blank[stRequestBlank.IDM_DPTM_USR_TO] == dpt
                            && string.IsNullOrEmpty(r.Blank[stRequestBlank.STEP4_DATE])
-                           && DateTime.TryParse(r.Blank[stRequestBlank.DATE_ANSWER], out answer) && answer.Date < DateTime.Today;
+                           && DateTime.TryParse(r.Blank[stRequestBlank.DATE_ANSWER], DayFirst, DateTimeStyles.None, out answer) && answer.Date < DateTime.Today;
                 });
             });
         }
