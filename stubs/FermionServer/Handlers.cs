@@ -356,6 +356,14 @@ namespace FermionServer
             return ids.Distinct().Select(id => _records.Find(id, T(table))).Where(r => r != null).Select(mListRow).ToArray();
         }
 
+        private Record mPackageFind(Call c, long id)
+        {
+            Record record = _records.Find(id, T("Package"));
+            if (record == null)
+                c.Out["errors"] = mError("ORA-20404: пакет " + id + " не найден");
+            return record;
+        }
+
         private void mPackageHandlers()
         {
             Table table = T("Package");
@@ -378,12 +386,9 @@ namespace FermionServer
             });
             H("mPackageGet", c =>
             {
-                Record record = _records.Find(c.L("id"), table);
+                Record record = mPackageFind(c, c.L("id"));
                 if (record == null)
-                {
-                    c.Out["errors"] = mError("ORA-20404: пакет " + c.L("id") + " не найден");
                     return;
-                }
                 List<long> objects = mPackageObjects(record.Id).ToList();
                 var result = new string[17][][];
                 result[0] = new[] { (string[])record.Blank.Clone() };
@@ -403,24 +408,18 @@ namespace FermionServer
             });
             H("mPackageDelete", c =>
             {
-                Record record = _records.Find(c.L("id"), table);
+                Record record = mPackageFind(c, c.L("id"));
                 if (record == null)
-                {
-                    c.Out["errors"] = mError("ORA-20404: пакет " + c.L("id") + " не найден");
                     return;
-                }
                 _records.All.Remove(record.Id);
                 _links.RemoveAll(l => l[stCrtLink.ID_MSTR] == record.Id.ToString());
                 c.Result = record.Id;
             });
             H("mPackageCopy", c =>
             {
-                Record record = _records.Find(c.L("id"), table);
+                Record record = mPackageFind(c, c.L("id"));
                 if (record == null)
-                {
-                    c.Out["errors"] = mError("ORA-20404: пакет " + c.L("id") + " не найден");
                     return;
-                }
                 Record copy = _records.Insert(table, record.Blank, mOwner(c));
                 copy.Blank[stPackageBlank.PAC_NUM] = copy.Id.ToString();
                 copy.Blank[stPackageBlank.DATE_CREATE] = Now();
@@ -434,12 +433,9 @@ namespace FermionServer
             });
             H("mPackageValidate", c =>
             {
-                Record record = _records.Find(c.L("packageId"), table);
+                Record record = mPackageFind(c, c.L("packageId"));
                 if (record == null)
-                {
-                    c.Out["errors"] = mError("ORA-20404: пакет " + c.L("packageId") + " не найден");
                     return;
-                }
                 var report = new StringBuilder("Пакет № " + record.Blank[stPackageBlank.PAC_NUM] + Environment.NewLine);
                 List<long> requests = mRequestsOfPackage(record.Id).ToList();
                 if (requests.Count == 0)

@@ -46,6 +46,15 @@ namespace FermionServer
                 }
         }
 
+        private Record mRequestInsert(Call c)
+        {
+            string[] data = c.A("data");
+            if (data != null && data.Length == T("Request").BlankLength)
+                return _records.Insert(T("Request"), data, mOwner(c));
+            c.Out["errors"] = mError("ORA-20400: неверный бланк заявления");
+            return null;
+        }
+
         private Record mRequestFind(Call c, string id)
         {
             Record record = _records.Find(id, T("Request"));
@@ -97,13 +106,9 @@ namespace FermionServer
             mCrud("Request", null, null, null, null, "mRequestsSearch");
             H("mRequestInsertNew", c =>
             {
-                string[] data = c.A("data");
-                if (data == null || data.Length != table.BlankLength)
-                {
-                    c.Out["errors"] = mError("ORA-20400: неверный бланк заявления");
+                Record record = mRequestInsert(c);
+                if (record == null)
                     return;
-                }
-                Record record = _records.Insert(table, data, mOwner(c));
                 mRequestLinksSet(record.Id, c.AA("links"));
                 c.Result = record.Id;
             });
@@ -121,13 +126,9 @@ namespace FermionServer
             H("mRequestRegisterUpdate", update);
             H("mRequestInsert", c =>
             {
-                string[] data = c.A("data");
-                if (data == null || data.Length != table.BlankLength)
-                {
-                    c.Out["errors"] = mError("ORA-20400: неверный бланк заявления");
+                Record record = mRequestInsert(c);
+                if (record == null)
                     return;
-                }
-                Record record = _records.Insert(table, data, mOwner(c));
                 mRequestObjects(c, record);
                 c.Result = record.Id;
             });
