@@ -121,9 +121,9 @@ namespace Common.Codifiers
 
             for (int i = 0, j = _lstCodifierProperties.Count; i < j; i++)
             {
-                // Filters on column 1 even though the parameter names the codifier, which is kept
-                // in column 0 elsewhere. Returns null when nothing matches.
-                if (_lstCodifierProperties[i][1] == id_cdfr_id)
+                // Filters on column 0, where the codifier is kept, as elsewhere. Returns null when
+                // nothing matches.
+                if (_lstCodifierProperties[i][0] == id_cdfr_id)
                 {
                     res.Add(_lstCodifierProperties[i]);
                 }
