@@ -23,9 +23,8 @@ namespace Common
         private static void mMailSendCompleted(object sender, mMailSendCompletedEventArgs e)
         {
             clProxy.pProxyInstance.mMailSendCompleted -= mMailSendCompleted;
-            // A non-zero result is treated as a failure and reported to the user; zero means
-            // success.
-            if (e.Result != 0)
+            // A failed call or a non-zero result is reported to the user; zero means success.
+            if (e.Error != null || e.Result != 0)
                 mErrorShow();
         }
 
