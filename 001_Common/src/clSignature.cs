@@ -240,6 +240,11 @@ namespace Common
 						clProxy.pProxyInstance.mUserDataForSignatureGetCompleted += mUserDataForSignatureGetCompleted;
 						clProxy.pProxyInstance.mUserDataForSignatureGetAsync(_iUserId, _iUserIdDpt, clUserData.pInstance.pEncUID);
 					}
+					else
+					{
+						_bCreateWorking = false;
+						mOnSignatureCreate(this, new clSignatureEventArgs(0, this.pRequests.Length, (Byte)clSignatureEventArgs.OperationType.mRequestForSign));
+					}
 				}
 				else
 				{
@@ -261,6 +266,12 @@ namespace Common
 
 				_iRequestIndex = 0;
 				mRequestGet();
+			}
+			else
+			{
+				_bCreateWorking = false;
+				var iCount = this.pRequests != null ? this.pRequests.Length : 0;
+				mOnSignatureCreate(this, new clSignatureEventArgs(0, iCount, (Byte)clSignatureEventArgs.OperationType.mRequestForSign));
 			}
 		}
 
@@ -958,11 +969,14 @@ namespace Common
 			xmlDoc.Load(xmlFilePath);
 			System.Xml.XPath.XPathNavigator node = xmlDoc.CreateNavigator();
 
-			node.MoveToChild("special_registration_inscription", string.Empty);
-			node.MoveToChild("Signature", "http://www.w3.org/2000/09/xmldsig#");
-			node.MoveToChild("KeyInfo", "http://www.w3.org/2000/09/xmldsig#");
-			node.MoveToChild("X509Data", "http://www.w3.org/2000/09/xmldsig#");
-			node.MoveToChild("X509Certificate", "http://www.w3.org/2000/09/xmldsig#");
+			if (!node.MoveToChild("special_registration_inscription", string.Empty)
+				|| !node.MoveToChild("Signature", "http://www.w3.org/2000/09/xmldsig#")
+				|| !node.MoveToChild("KeyInfo", "http://www.w3.org/2000/09/xmldsig#")
+				|| !node.MoveToChild("X509Data", "http://www.w3.org/2000/09/xmldsig#")
+				|| !node.MoveToChild("X509Certificate", "http://www.w3.org/2000/09/xmldsig#"))
+			{
+				return string.Empty;
+			}
 			var cert = node.Value.Trim();
 			var cet = new X509Certificate2(Convert.FromBase64String(cert.Replace(" ", "+")));
 
