@@ -118,15 +118,15 @@ namespace Common
         /// </summary>
         public static string mLongCut(string text, int maxLength)
         {
-            // For text longer than maxLength with a space at index > 0, the result is the first
-            // word, " ... ", and then the tail, sized so the total is maxLength. With no such
-            // space, only the last maxLength characters are kept.
+            // For text longer than maxLength with a space at index > 0 and a first word short enough
+            // to leave room for " ... ", the result is the first word, " ... ", and then the tail,
+            // sized so the total is maxLength. Otherwise only the last maxLength characters are kept.
             var spaceIndex = -1;
 
             if (text.Length > maxLength)
             {
                 spaceIndex = text.IndexOf(" ");
-                if(spaceIndex > 0)
+                if(spaceIndex > 0 && spaceIndex + 5 <= maxLength)
                 {
                     var sTmp = text.Substring(0, spaceIndex);
                     var sTmp1 = text.Substring(spaceIndex);
