@@ -291,9 +291,9 @@ namespace DataPresenter.Admin
             {
                 case eSummaryTypes.ToDataList:
                     {
-                        // rowId equal to pList.Length passes this test, so valid indices are
+                        // rowId equal to pList.Length gives an empty result, so valid indices are
                         // 0..Length-1.
-                        if (pList.Length < rowId)
+                        if (pList.Length <= rowId)
                         {
                             strResult = String.Empty;
                         }
@@ -307,7 +307,7 @@ namespace DataPresenter.Admin
                     }
                 case eSummaryTypes.ToHint:
                     {
-                        if (pList.Length < rowId)
+                        if (pList.Length <= rowId)
                         {
                             strResult = String.Empty;
                         }
