@@ -151,7 +151,7 @@ namespace DataPresenter.Signature
             finally
             {
                 // Освобождаю дескриптор CSP.
-                if ((!hProvice.Equals(IntPtr.Zero)) | korr)
+                if ((!hProvice.Equals(IntPtr.Zero)) & korr)
                 {
                     CryptoApiHelper.CryptReleaseContext(hProvice, 0);
                 }
@@ -184,7 +184,7 @@ namespace DataPresenter.Signature
             finally
             {
                 // Освобождаю дескриптор CSP.
-                if ((!hProvice.Equals(IntPtr.Zero)) | korr)
+                if ((!hProvice.Equals(IntPtr.Zero)) & korr)
                 {
                     CryptoApiHelper.CryptReleaseContext(hProvice, 0);
                 }
@@ -495,6 +495,7 @@ namespace DataPresenter.Signature
                     // is in the file by then.
                     CryptoApiHelper.CryptMsgClose(ptrMsg);
                 }
+                GC.KeepAlive(streamInfo.pfnStreamOutput);
             }
         }
 
@@ -701,7 +702,7 @@ namespace DataPresenter.Signature
                 long timeValidity = -1;
                 try
                 {
-                    // A negative result from the time check is treated as invalid. A thrown
+                    // A non-zero result from the time check is treated as invalid. A thrown
                     // exception is wrapped with the last Win32 code.
                     timeValidity = CryptoApiHelper.CertVerifyTimeValidity(IntPtr.Zero, pCertInfo);   // Проверка действительности сертификата во времени
                 }
@@ -710,8 +711,8 @@ namespace DataPresenter.Signature
                     throw new CryptographicException("Проверка действительности сертификата по времени #" + Marshal.GetLastWin32Error().ToString(), new Win32Exception(Marshal.GetLastWin32Error()));
                 }
 
-                // Only a negative value stops verification here.
-                if (timeValidity < 0)
+                // Any non-zero value stops verification here.
+                if (timeValidity != 0)
                 {
                     throw new CryptographicException("Сертификат недействителен в данный момент.");		// Если сертификат не действителен - ошибка
                 }
@@ -806,6 +807,7 @@ namespace DataPresenter.Signature
                 {
                     CryptoApiHelper.CryptMsgClose(ptrMsg);
                 }
+                GC.KeepAlive(streamInfo.pfnStreamOutput);
             }
         }
     }
