@@ -67,13 +67,9 @@ namespace DataPresenter
 			// Each mAdd here is balanced by mSubtraction in the completion handler; the queue
 			// counter stays raised if the service never answers.
 			clWorkQueue.pInstance.mAdd();
-			// The handler is attached per call and detached on completion, so two overlapping
-			// searches on the shared proxy both fire for each completion.
-			clProxy.pProxyInstance.mRequestsSearchCompleted +=
-				new EventHandler<mRequestsSearchCompletedEventArgs>(mRequestsSearchCompleted);
 
 			// The base search always sends zero for incoming, overdue and related queries.
-			clProxy.pProxyInstance.mRequestsSearchAsync(searchParams, 0, 0, 0, pLinks.ToArray(), clUserData.pInstance.pEncUID);
+			mRequestsSearchSend(searchParams, 0, 0, 0, mRequestsSearchCompleted);
 			return;
 
 		}
@@ -82,10 +78,26 @@ namespace DataPresenter
 			if (searchParams.Length != 45)
 				return;
 			clWorkQueue.pInstance.mAdd();
-			clProxy.pProxyInstance.mRequestsSearchCompleted +=
-				new EventHandler<mRequestsSearchCompletedEventArgs>(mRequestsSearchIncommingCompleted);
 
-			clProxy.pProxyInstance.mRequestsSearchAsync(searchParams, incomming, overdue, relatedQueries, pLinks.ToArray(), clUserData.pInstance.pEncUID);
+			mRequestsSearchSend(searchParams, incomming, overdue, relatedQueries, mRequestsSearchIncommingCompleted);
+		}
+		/// <summary>
+		/// The handler is attached per call and detached on completion; the call's own state object
+		/// keeps it from handling results of other searches on the shared proxy.
+		/// </summary>
+		private void mRequestsSearchSend(string[] searchParams, int incomming, int overdue, int relatedQueries, EventHandler<mRequestsSearchCompletedEventArgs> completed)
+		{
+			object state = new object();
+			EventHandler<mRequestsSearchCompletedEventArgs> handler = null;
+			handler = (sender, e) =>
+			{
+				if (e.UserState != state)
+					return;
+				clProxy.pProxyInstance.mRequestsSearchCompleted -= handler;
+				completed(sender, e);
+			};
+			clProxy.pProxyInstance.mRequestsSearchCompleted += handler;
+			clProxy.pProxyInstance.mRequestsSearchAsync(searchParams, incomming, overdue, relatedQueries, pLinks.ToArray(), clUserData.pInstance.pEncUID, state);
 		}
 		public void mRequestDelOrLink(int id, int reqNumber, int parent)
 		{
@@ -105,18 +117,12 @@ namespace DataPresenter
 		}
 		void mRequestsSearchCompleted(object sender, mRequestsSearchCompletedEventArgs e)
 		{
-			// Unsubscribing comes before mSearchCompleted so a handler that starts a new search is
-			// not hit by this result twice.
-			clProxy.pProxyInstance.mRequestsSearchCompleted -=
-				new EventHandler<mRequestsSearchCompletedEventArgs>(mRequestsSearchCompleted);
 			clWorkQueue.pInstance.mSubtraction();
 			mSearchCompleted(e.Result, e.errors);
 		}
 
 		void mRequestsSearchIncommingCompleted(object sender, mRequestsSearchCompletedEventArgs e)
 		{
-			clProxy.pProxyInstance.mRequestsSearchCompleted -=
-				new EventHandler<mRequestsSearchCompletedEventArgs>(mRequestsSearchIncommingCompleted);
 			clWorkQueue.pInstance.mSubtraction();
 			mSearchCompleted(e.Result, e.errors);
 		}
@@ -288,7 +294,7 @@ namespace DataPresenter
 		#region работа с файлами
 		/// <summary>
 		/// The file bytes go as the first argument with null for the second; completion raises the
-		/// insert event without checking errors.
+		/// insert event, with the service errors when there are any.
 		/// </summary>
 		public void mFilesDataSend(byte[] saFiles, string fileName, long iIndex, string lnktId)
 		{
@@ -300,7 +306,7 @@ namespace DataPresenter
 
 		public void mFilesDataSendCompleted(object sender, mFilesDataSendCompletedEventArgs e)
 		{
-			mOnDataInsert(this, new clDataInsertEventArgs());
+			mOnDataInsert(this, new clDataInsertEventArgs(e.errors));
 			clProxy.pProxyInstance.mFilesDataSendCompleted -= 
 				new EventHandler<mFilesDataSendCompletedEventArgs>(mFilesDataSendCompleted);
 			clWorkQueue.pInstance.mSubtraction();
