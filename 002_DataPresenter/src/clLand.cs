@@ -52,7 +52,7 @@ namespace DataPresenter
             if (id <= 0) return;
             clWorkQueue.pInstance.mAdd();
             clProxy.pProxyInstance.mLandGetCompleted += new System.EventHandler<mLandGetCompletedEventArgs>(mLandGetCompleted);
-            clProxy.pProxyInstance.mLandGetAsync(id, clUserData.pInstance.pEncUID);
+            clProxy.pProxyInstance.mLandGetAsync(id, clUserData.pInstance.pEncUID, this);
         }
 
         /// <summary>
@@ -60,13 +60,14 @@ namespace DataPresenter
         /// </summary>
         void mLandGetCompleted(object sender, Common.FermionService.mLandGetCompletedEventArgs e)
         {
-            if (e.Result != null)
+            if (e.UserState != this) return;
+            if (e.Error == null && e.Result != null)
             {
                 pState = eDataState.Update;
                 this.pBlank = e.Result[0];
                 mOnBlankLoad(this, new clBlankLoadEventArgs());
             }
-            else if (e.errors != null)
+            else if (e.Error == null && e.errors != null)
             {
                 mOnBlankLoad(this, new clBlankLoadEventArgs(e.errors));
             }
