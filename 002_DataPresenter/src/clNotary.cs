@@ -196,9 +196,8 @@ namespace DataPresenter {
         /// <param name="rowId">Номер строки в коллекции.</param>
         internal override string mSummaryGet(GalreTec.eSummaryTypes resultType, int rowId)
         {
-            // Guards only rowId greater than the length; rowId equal to pList.Length still indexes
-            // past the end.
-            if (pList.Length < rowId) return string.Empty;
+            // Guards rowId equal to or greater than the length.
+            if (pList.Length <= rowId) return string.Empty;
 
             string result = string.Empty;
             GalreTec.clSummaryGet.mNotary(resultType, pList[rowId], ref result);
