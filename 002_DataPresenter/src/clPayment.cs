@@ -86,7 +86,7 @@ namespace DataPresenter {
 
         /// <summary>Получение параметров платежа завершено</summary>
         private void mPaymentGetCompleted(object sender, Common.FermionService.mPaymentGetCompletedEventArgs e) {
-            if (e.Result != null) {
+            if (e.Error == null && e.Result != null) {
                 this.pState = eDataState.Update;
                 // The result rows are positional: 0 is the payment blank, 1 the person, 2 the
                 // juridical and 3 onward the attached files.
@@ -106,14 +106,14 @@ namespace DataPresenter {
                     this.pListWasChanged = false;
                 }
             }
-            else if (e.errors != null) {
+            else if (e.Error == null && e.errors != null) {
                 // A load failure is reported as InsertError, the same state an insert failure
                 // uses.
                 this.pState = eDataState.InsertError;
                 this.mOnBlankLoad(this, new clBlankLoadEventArgs(e.errors));
             }
-            // When Result and errors are both null, no event fires, but the handler is still
-            // removed and the queue count still falls.
+            // When the call fails, or Result and errors are both null, no event fires, but the
+            // handler is still removed and the queue count still falls.
             clProxy.pProxyInstance.mPaymentGetCompleted -= new EventHandler<Common.FermionService.mPaymentGetCompletedEventArgs>(this.mPaymentGetCompleted);
             clWorkQueue.pInstance.mSubtraction();
         }
