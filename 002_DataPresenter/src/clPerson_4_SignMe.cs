@@ -88,12 +88,11 @@ namespace DataPresenter
                            int.Parse(jurdical.pList[0][28].Trim()),
                            Common.clUserData.pInstance.pEncUID,
                            out errorsValidate);
-                    // Called before the null check on al, so a null result throws here. copf_name
-                    // gets the formatted address and stands in for empty legal and actual
-                    // addresses below.
-                    clSummaryGet.mAddress(eSummaryTypes.AddressInfoToEncashmentParticipants, al[0], ref copf_name);
-                    if (errorsValidate == null && al != null)
+                    // Called only when al holds a row. copf_name gets the formatted address and
+                    // stands in for empty legal and actual addresses below.
+                    if (errorsValidate == null && al != null && al.Length > 0)
                     {
+                        clSummaryGet.mAddress(eSummaryTypes.AddressInfoToEncashmentParticipants, al[0], ref copf_name);
                         if (!string.IsNullOrEmpty(al[0][27].Trim()))
                         {
                             caddr = al[0][27].Trim();
@@ -118,9 +117,9 @@ namespace DataPresenter
                           int.Parse(jurdical.pList[0][26].Trim()),
                           Common.clUserData.pInstance.pEncUID,
                           out errorsValidate);
-                    clSummaryGet.mAddress(eSummaryTypes.AddressInfoToEncashmentParticipants, al[0], ref copf_name);
-                    if (errorsValidate == null && al != null)
+                    if (errorsValidate == null && al != null && al.Length > 0)
                     {
+                        clSummaryGet.mAddress(eSummaryTypes.AddressInfoToEncashmentParticipants, al[0], ref copf_name);
                         if (!string.IsNullOrEmpty(al[0][27].Trim()))
                         {
                             caddr = al[0][27].Trim();
