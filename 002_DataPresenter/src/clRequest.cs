@@ -771,7 +771,7 @@ namespace DataPresenter
         /// <param name="e"></param>
         private void mDelFileCompleted(object sender, mDelFileCompletedEventArgs e)
         {
-            mOnDataUpdate(this, new clDataUpdateEventArgs());
+            mOnDataUpdate(this, new clDataUpdateEventArgs(e.errors));
 
             clProxy.pProxyInstance.mDelFileCompleted -= mDelFileCompleted;
             clWorkQueue.pInstance.mSubtraction();
@@ -798,7 +798,7 @@ namespace DataPresenter
         /// <param name="e"></param>
         public void mFilesDataSendCompleted(object sender, mFilesDataSendCompletedEventArgs e)
         {
-            mOnDataInsert(this, new clDataInsertEventArgs());
+            mOnDataInsert(this, new clDataInsertEventArgs(e.errors));
 
             clProxy.pProxyInstance.mFilesDataSendCompleted -= mFilesDataSendCompleted;
             clWorkQueue.pInstance.mSubtraction();
@@ -1101,7 +1101,7 @@ namespace DataPresenter
                     if (!string.IsNullOrEmpty(pPersonDeclarant.pList[0][0]))
                     {
                         // The patronymic is checked byte by byte in the system ANSI code page.
-                        // Only bytes 192..255 are accepted, plus 39, 96 and 45. The error line is
+                        // Only bytes 192..255 are accepted, plus 39, 96, 45, 168 and 184. The error line is
                         // added once per bad byte, so three bad characters give three identical
                         // lines.
                         byte[] strbn = Encoding.Default.GetBytes(pPersonDeclarant.pList[0][6].Trim());
@@ -1109,7 +1109,7 @@ namespace DataPresenter
                         {
                             if (strbn[i] < 192 || strbn[i] > 255)
                             {
-                                if (strbn[i] != 39 && strbn[i] != 96 && strbn[i] != 45)
+                                if (strbn[i] != 39 && strbn[i] != 96 && strbn[i] != 45 && strbn[i] != 168 && strbn[i] != 184)
                                 {
                                     errorText = errorText + "У заявителя в отчестве некорректные символы" + Environment.NewLine;
                                 }
