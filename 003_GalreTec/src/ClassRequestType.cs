@@ -18,7 +18,7 @@ using System;using System.Text;using System.Collections.Generic;namespace GalreT
 		public const string TRQR_ONIBR = "TRQR_ONIBR";	//Отказ в выдаче заверенной копии архивного документа
 		public const string TRQR_ZAYRN = "TRQR_ZAYRN";	//Заявления Ролсельрейстра (групповой запрос)
 		public const string TRQR_RIGRP = "TRQR_RIGRP";	//Регистрация прав в ФРС (групповой запрос)
-		public const string TRQR_DOCGR = "TRQR_KPT";	//Самое первое начало - основание для передачи корресонденции (при обмене с АЙ2 и ССТУ)
+		public const string TRQR_DOCGR = "TRQR_DOCGR";	//Самое первое начало - основание для передачи корресонденции (при обмене с АЙ2 и ССТУ)
 		public const string TRQR_COPGR = "TRQR_COPGR";	//Копирование архивных ДЕЛ для ПФРФ
 		public const string TRQR_COP_N = "TRQR_COP_N";	//Копирование архивных ДЕЛ для НПФ
 		//ФОРМУЛИРУЕМ КЛЮЧЕВЫЕ ПРИЗНАКИ ТИПОВ ЗАПРОСОВ ДЛЯ ОРГАНИЗАЦИИ СЕРВИСНЫХ
