@@ -5,7 +5,7 @@ using System; using System.Text; using System.Collections.Generic; namespace Gal
 	/// </summary>
 	public const string TPRQ_AO = "TPRQ_AO   ";	public const string TPRQ_AR = "TPRQ_AR   ";	public const string TPRQ_AS = "TPRQ_AS   ";	public const string TPRQ_BA = "TPRQ_BA   ";	public const string TPRQ_BG = "TPRQ_BG   ";	public const string TPRQ_BI = "TPRQ_BI   ";	public const string TPRQ_DC = "TPRQ_DC   ";	public const string TPRQ_DQ = "TPRQ_DQ   ";	public const string TPRQ_DT = "TPRQ_DT   ";	public const string TPRQ_LS = "TPRQ_LS   ";	public const string TPRQ_NL = "TPRQ_NL   ";	public const string TPRQ_OQ = "TPRQ_OQ   ";	public const string TPRQ_RD = "TPRQ_RD   ";	public const string TPRQ_RS = "TPRQ_RS   ";	public const string TPRQ_SD = "TPRQ_SD   ";	public const string TPRQ_SQ = "TPRQ_SQ   ";	public const string TPRQ_SQRMT = "TPRQ_SQRMT";	public const string TPRQ_UA = "TPRQ_UA   ";
 	public const string TPRQ_PAY = "TPRQ_PAY  ";
-	public const string TPRQ_DL = "TPRQ_DL  ";
+	public const string TPRQ_DL = "TPRQ_DL   ";
 	public const string TPRQ_START = "TPRQ_START";
 	public const string TPRQ_END = "TPRQ_END  ";
 	}
