@@ -48,7 +48,7 @@ namespace GalreTec
          string dir = Path.GetDirectoryName(fileName);
          if (dir != null)
          {
-            Directory.CreateDirectory(dir);
+            if (dir.Length > 0) Directory.CreateDirectory(dir);
             byte[] buffer = new byte[clFileUtils.sohSize];
             fs = new FileStream(fileName, FileMode.Create);
 
