@@ -275,6 +275,7 @@ namespace FermionMain
             // The button is toggled rather than set. It goes off here, back on when the reply
             // arrives, and mInitLogin toggles it again, so every path must keep the toggles
             // paired.
+            if (!this.btnLogin.IsEnabled) return;
             this.btnLogin.IsEnabled = ! this.btnLogin.IsEnabled;
 
             // An unset module type defaults to the one that opens MainWindow in mInitLogin.
@@ -283,6 +284,8 @@ namespace FermionMain
 
             if (clUserData.pInstance.pModuleType == "FRMTEN0132" && cbModule.SelectedIndex == 1)
                 clUserData.pInstance.pModuleType = "FRMTEN0131";
+            else if (clUserData.pInstance.pModuleType == "FRMTEN0131" && cbModule.SelectedIndex == 0)
+                clUserData.pInstance.pModuleType = "FRMTEN0132";
 
             // The subscription is removed in the completion handler; a second login before the
             // reply arrives would subscribe twice.
