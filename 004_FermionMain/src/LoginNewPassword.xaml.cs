@@ -61,6 +61,7 @@ namespace FermionMain
 
             // Toggled off here. Error replies toggle it back; on success the FR_DS completion
             // handler does.
+            if (!this.btnLogin.IsEnabled) return;
             this.btnLogin.IsEnabled = !this.btnLogin.IsEnabled;
 
             // Always true after the checks above, so the request is always sent.
