@@ -172,8 +172,8 @@ namespace FermionMain
 			DataContext = this;
 			InitializeComponent();
 			mInit();
-			// Runs after the window is built; any file or process failure here propagates out of
-			// the constructor.
+			// Runs after the window is built; any file failure here propagates out of the
+			// constructor, while a missing viewer for the file is ignored.
 			LoadWhatsNews();
 		}
 		
@@ -205,7 +205,14 @@ namespace FermionMain
 					File.Delete(historyPath);
 				}
 				File.Move(mainPath, historyPath);
-				Process.Start(historyPath);
+				try
+				{
+					Process.Start(historyPath);
+				}
+				catch (Win32Exception)
+				{
+					// No viewer is associated with the file; the window opens without showing it.
+				}
 			}
 		}
 
