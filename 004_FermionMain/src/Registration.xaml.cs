@@ -26,7 +26,8 @@ namespace FermionMain
         {
             clProxy.pProxyInstance.mCaptchaGetCompleted -= mCaptchaGetCompleted;
 
-            txtCaptcha.Text = e.Result;
+            if (e.Error == null && !e.Cancelled)
+                txtCaptcha.Text = e.Result;
         }
 
         private void btnRegister_Click(object sender, RoutedEventArgs e)
