@@ -132,7 +132,8 @@ namespace FermionMain
         public static void mToLogAdd(string message)
         {
             clExceptionBase ex = new clExceptionBase();
-            ex.mLogFileCheck();
+            try { ex.mLogFileCheck(); }
+            catch (Exception) { }
             ex._sMessage = message;
             ex.mLogSave();
         }
