@@ -59,9 +59,9 @@ namespace SignMeLibrary
         public static string SerializeOld<T>(T jsonObj)
         {
             JavaScriptSerializer jsonBuilder = new JavaScriptSerializer();
-            // The limit is estimated from the object's own properties, so serializing a larger
-            // object would exceed MaxJsonLength and throw.
-            jsonBuilder.MaxJsonLength = GetJsonSize(jsonObj);
+            // The default JavaScriptSerializer length limit is lifted, so objects with nested
+            // members serialize in full.
+            jsonBuilder.MaxJsonLength = Int32.MaxValue;
             return jsonBuilder.Serialize(jsonObj);
         }
 
@@ -186,13 +186,13 @@ namespace SignMeLibrary
             foreach (var prop in typeof(T).GetProperties())
             {
                 length += prop.Name.Length; // assume the property name is json string
-                // Every public property must be non-null, because ToString on a null value throws.
+                // A null value is counted as the text null.
                 // Each property adds the length of its name, the length of its value text, and 6
                 // for quotes, colon and separator.
-                length += prop.GetValue(jsonObj, null).ToString().Length + 6;
+                length += (prop.GetValue(jsonObj, null)?.ToString() ?? "null").Length + 6;
             }
             // Example: one property "id" with value 42 gives (1 + 2 + 2 + 6) * 2 = 22. The doubled
-            // count is passed to SerializeOld as MaxJsonLength.
+            // count accounts for 16-bit characters.
             return length * 2; // WCHAR is 16bit
         }
     }
