@@ -199,7 +199,7 @@ namespace DataPresenter
         /// </summary>
         internal override string mSummaryGet(eSummaryTypes resultType, int rowId)
         {
-            if (this.pList.Length < rowId) return string.Empty;
+            if (this.pList.Length <= rowId) return string.Empty;
 
             string info = string.Empty;
             clSummaryGet.mDocument(resultType, this.pList[rowId], ref info);
@@ -746,7 +746,7 @@ namespace DataPresenter
         /// </summary>
         internal override string mSummaryGet(eSummaryTypes resultType, int rowId)
         {
-            if (this.pList.Length < rowId) return string.Empty;
+            if (this.pList.Length <= rowId) return string.Empty;
 
             string info = string.Empty;
             clSummaryGet.mJuridical(resultType, this.pList[rowId], ref info);

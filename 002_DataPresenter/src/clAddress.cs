@@ -168,8 +168,7 @@ namespace DataPresenter
         /// <returns>краткая информация</returns>
         internal override string mSummaryGet(eSummaryTypes resultType, int rowId)
         {
-            // A rowId equal to the length passes this check and then throws on the index.
-            if (pList.Length < rowId) return string.Empty;
+            if (pList.Length <= rowId) return string.Empty;
             string strResult = string.Empty;
             clSummaryGet.mAddress(resultType, pList[rowId], ref strResult);
             return strResult;

@@ -341,16 +341,16 @@ namespace DataPresenter
 			switch (resultType)
 			{
 				case eSummaryTypes.NativeControlHeader :
-					// A rowId equal to pList.Length passes this check and throws
-					// IndexOutOfRangeException; negative ids also throw.
-					if (pList.Length < rowId)
+					// A rowId equal to or past pList.Length gives an empty value; negative ids
+					// throw.
+					if (pList.Length <= rowId)
 						value = string.Empty;
 					else
 						value = "№ " + pList[rowId][(int)eRequestListData.RequestNumber] +
 							", от " + pList[rowId][(int)eRequestListData.DateValue];
 					break;
 				case eSummaryTypes.MapLegend :
-					if (pList.Length < rowId)
+					if (pList.Length <= rowId)
 						value = string.Empty;
 					else
 						value = pList[rowId][(int)eRequestListData.PersonOwner];

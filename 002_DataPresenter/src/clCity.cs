@@ -140,8 +140,7 @@ namespace DataPresenter
 
 		internal override string mSummaryGet(eSummaryTypes resultType, int rowId)
 		{
-			// rowId equal to pList.Length passes this check and throws when indexed.
-			if (pList.Length < rowId)
+			if (pList.Length <= rowId)
 				return string.Empty;
 
 			string value = string.Empty;

@@ -139,7 +139,7 @@ namespace DataPresenter
         /// </summary>
         internal override string mSummaryGet(eSummaryTypes resultType, int rowId)
         {
-            if (this.pList.Length < rowId) return string.Empty;
+            if (this.pList.Length <= rowId) return string.Empty;
 
             string info = string.Empty;
             clSummaryGet.mLand(resultType, this.pList[rowId], ref info);

@@ -1037,7 +1037,7 @@ namespace DataPresenter
                     if (!pAddress.OKATOisFound)
                     {
                         if (pBlank[15] == "TRQR_ONIGR" || pBlank[15] == "TRQR_RIGRP" || pBlank[15] == "TRQR_COP_N"
-                            || pBlank[15] == "TRQR_DOCGR  ")
+                            || pBlank[15] == "TRQR_DOCGR")
                         {
                             errorText = errorText +
                                 "Код ОКАТО адреса ОНИ не определён. Проверьте правильность адреса. ";

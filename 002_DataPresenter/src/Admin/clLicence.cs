@@ -221,9 +221,9 @@ namespace DataPresenter.Admin
             {
                 case eSummaryTypes.ToDataList:
                     {
-                        // rowId equal to pList.Length passes this test, so indexing needs rowId in
-                        // the range 0..Length-1.
-                        if (pList.Length < rowId)
+                        // rowId equal to pList.Length gives an empty result, so indexing needs
+                        // rowId in the range 0..Length-1.
+                        if (pList.Length <= rowId)
                         {
                             strResult = String.Empty;
                         }
@@ -237,7 +237,7 @@ namespace DataPresenter.Admin
                     }
                 case eSummaryTypes.ToHint:
                     {
-                        if (pList.Length < rowId)
+                        if (pList.Length <= rowId)
                         {
                             strResult = String.Empty;
                         }
