@@ -104,6 +104,10 @@ namespace Fermion.Tests.Jobs
         public void RequestsAreFetchedForSignature()
         {
             Assert.Null(Job.SignIn("ivanov", "ivanov-password"));
+            // without a signing user every request is cancelled, and the next start still runs
+            clUserData.pInstance.mUserResourceSet("SignUserForCert", string.Empty, clUserData.pInstance.pModuleType, string.Empty);
+            clSignature.pInstance.pRequests = new[] { new[] { "1", "999" } };
+            Assert.Equal(1, Job.Wait<clSignatureEventArgs>(h => clSignature.pInstance.eOperationCompleted += h, h => clSignature.pInstance.eOperationCompleted -= h, clSignature.pInstance.mSignatureCreateStart).pCountCancelled);
             clUserData.pInstance.mUserResourceSet("SignUserForCert", string.Empty, clUserData.pInstance.pModuleType, clUserData.pInstance.pUserData[1]);
             clUserData.pInstance.mUserResourceSet("SignUserDptForCert", string.Empty, clUserData.pInstance.pModuleType, "1");
             clSignature.pInstance.pRequests = new[] { new[] { "1", NewRequest().ToString() }, new[] { "2", "999" } };
