@@ -132,12 +132,12 @@ namespace DataPresenter.Signature
         /// <param name="cert">Сертификат для проверки</param>
         public static void CheckPrivateKey(X509Certificate2 cert)
         {
-            uint valuePublicKey = 0;
-            IntPtr hProvice = IntPtr.Zero;
-            bool korr = true;
+            uint keySpec = 0;
+            IntPtr hProvider = IntPtr.Zero;
+            bool callerFreesProvider = true;
 
             // Получаю дескриптор CSP и закрытый ключ
-            bool flag = CryptoApiHelper.CryptAcquireCertificatePrivateKey(cert.Handle, CryptAcquireFlags, IntPtr.Zero, ref hProvice, ref valuePublicKey, ref korr);
+            bool flag = CryptoApiHelper.CryptAcquireCertificatePrivateKey(cert.Handle, CryptAcquireFlags, IntPtr.Zero, ref hProvider, ref keySpec, ref callerFreesProvider);
 
             try
             {
@@ -151,9 +151,9 @@ namespace DataPresenter.Signature
             finally
             {
                 // Освобождаю дескриптор CSP.
-                if ((!hProvice.Equals(IntPtr.Zero)) & korr)
+                if ((!hProvider.Equals(IntPtr.Zero)) & callerFreesProvider)
                 {
-                    CryptoApiHelper.CryptReleaseContext(hProvice, 0);
+                    CryptoApiHelper.CryptReleaseContext(hProvider, 0);
                 }
             }
             
@@ -165,12 +165,12 @@ namespace DataPresenter.Signature
         /// <param name="cert">Сертификат для проверки</param>
         public static void CheckPrivateKeySilent(X509Certificate2 cert)
         {
-            uint valuePublicKey = 0;
-            IntPtr hProvice = IntPtr.Zero;
-            bool korr = true;
+            uint keySpec = 0;
+            IntPtr hProvider = IntPtr.Zero;
+            bool callerFreesProvider = true;
 
             // Получаю дескриптор CSP и закрытый ключ
-            bool flag = CryptoApiHelper.CryptAcquireCertificatePrivateKey(cert.Handle, CryptAcquireFlags, IntPtr.Zero, ref hProvice, ref valuePublicKey, ref korr);
+            bool flag = CryptoApiHelper.CryptAcquireCertificatePrivateKey(cert.Handle, CryptAcquireFlags, IntPtr.Zero, ref hProvider, ref keySpec, ref callerFreesProvider);
 
             try
             {
@@ -184,9 +184,9 @@ namespace DataPresenter.Signature
             finally
             {
                 // Освобождаю дескриптор CSP.
-                if ((!hProvice.Equals(IntPtr.Zero)) & korr)
+                if ((!hProvider.Equals(IntPtr.Zero)) & callerFreesProvider)
                 {
-                    CryptoApiHelper.CryptReleaseContext(hProvice, 0);
+                    CryptoApiHelper.CryptReleaseContext(hProvider, 0);
                 }
             }
 
