@@ -24,9 +24,9 @@ namespace Fermion.Tests.GalreTecPart
         public void CityPrintsEachFilledPartOnce()
         {
             string result = null;
-            var blank = Row(17, (stCityBlank.LAND, "Россия"), (stCityBlank.REGION, "Тверская"), (stCityBlank.AREA, "Калининский"), (stCityBlank.NAME, "Тверь"), (stCityBlank.LOCALITY, "пос. Лесной"));
+            var blank = Row(17, (stCityBlank.LAND, "Россия"), (stCityBlank.REGION, "Тверская"), (stCityBlank.AREA, "Калининский"), (stCityBlank.NAME, "Тверь"), (stCityBlank.JUST_ID, "77"), (stCityBlank.SOV_VIL, "Заречный"), (stCityBlank.LOCALITY, "пос. Лесной"));
             clSummaryGet.mCity(eSummaryTypes.FullForPrint, blank, ref result);
-            Assert.Equal("Россия, Тверская, Калининский, Тверь, пос. Лесной", result);
+            Assert.Equal("Россия, Тверская, Калининский, Тверь, Заречный, пос. Лесной", result);
 
             var list = Row(20, (stCityList.LAND, "Россия"), (stCityList.REGION, "Тверская"), (stCityList.TPRG_TEXT, "обл."));
             clSummaryGet.mCity(eSummaryTypes.List, list, ref result);
@@ -56,6 +56,9 @@ namespace Fermion.Tests.GalreTecPart
 
             clSummaryGet.mJuridical(eSummaryTypes.IdInList, Row(12, (0, "42")), ref result);
             Assert.Equal("42", result);
+
+            clSummaryGet.mPacket(eSummaryTypes.List, Row(11, (stPackageList.REQUEST_TYPE, "TRQR_DOCGR")), ref result);
+            Assert.Equal("запрос о содержании ", result);
         }
 
         [Fact]

@@ -16,7 +16,7 @@ namespace GalreTec
           string dir = Path.GetDirectoryName(fullFileName);
           if (dir != null)
           {
-             Directory.CreateDirectory(dir);
+             if (dir.Length > 0) Directory.CreateDirectory(dir);
           }
           writeFile(fullFileName, fileBody);
        }

@@ -85,7 +85,7 @@ namespace GalreTec
                                             , string.IsNullOrEmpty(aData[5]) ? string.Empty : ", " + aData[5]
                                             , string.IsNullOrEmpty(aData[7]) ? string.Empty : ", " + aData[7]
                                             , string.IsNullOrEmpty(aData[9]) ? string.Empty : ", " + aData[9]
-                                            , string.IsNullOrEmpty(aData[12]) ? string.Empty : ", " + aData[12]
+                                            , string.IsNullOrEmpty(aData[13]) ? string.Empty : ", " + aData[13]
                                             , string.IsNullOrEmpty(aData[14]) ? string.Empty : ", " + aData[14]);
                             sResult = sb.ToString();
                         }
@@ -915,8 +915,7 @@ namespace GalreTec
 
                     // The match is exact and case-sensitive. Several codes carry trailing spaces
                     // (for example "TRQR_FIR  ", "CMFM_APC1 "), which look like fixed-width
-                    // values, so a trimmed value will not match. "TRQR_KPT" and "TRQR_KPT  " are
-                    // separate cases with different labels.
+                    // values, so a trimmed value will not match.
                     switch ((aData[10]))
                     {
                         case "CMFMAPC186":
@@ -1072,7 +1071,7 @@ namespace GalreTec
                                 sResult = sb.ToString();
                             }
                             break;
-                        case "TRQR_KPT":
+                        case "TRQR_DOCGR":
                             {
                                 sb.AppendFormat("запрос о содержании ");
                                 sResult = sb.ToString();
@@ -1288,8 +1287,6 @@ namespace GalreTec
                                 sResult = sb.ToString();
                             }
                             break;
-                        // This code appears only in this method, not in mPacket. Likewise
-                        // "TRQR_KPT" without padding is only in mPacket.
                         case "TRQR_DOCGR":
                             {
                                 sb.AppendFormat("Запрос справки о содержании правоустанавливающего документа от {0}", aData[5]);

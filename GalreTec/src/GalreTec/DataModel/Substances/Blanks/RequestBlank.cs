@@ -41,10 +41,7 @@ namespace GalreTec.DataModel.Substances.Blanks
     public string ID_BOOK { get; set; }
     [DataMember(EmitDefaultValue = false)]
     public string BOOK_NUMBER { get; set; }
-    /// <summary>
-    /// This has no DataMember attribute, so DataContractSerializer neither writes nor reads it. A
-    /// value set on one side of the service does not reach the other.
-    /// </summary>
+    [DataMember(EmitDefaultValue = false)]
     public string BOOK_DATE { get; set; }
     [DataMember(EmitDefaultValue = false)]
     public string DATE_ANSWER { get; set; }
