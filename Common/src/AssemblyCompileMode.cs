@@ -24,15 +24,14 @@ namespace Common
         }
 
         /// <summary>
-        /// An assembly without DebuggableAttribute also counts as debug here, so both methods can
-        /// return true for the same assembly.
+        /// An assembly without DebuggableAttribute does not count as debug.
         /// </summary>
         public static bool IsDebug(Assembly assembly)
         {
             object[] attributes = assembly.GetCustomAttributes(typeof(DebuggableAttribute), true);
 
             if (attributes == null || attributes.Length == 0)
-                return true;
+                return false;
 
             DebuggableAttribute da = (DebuggableAttribute)attributes[0];
 

@@ -40,13 +40,12 @@ namespace Common
             // = Корректно
             if (!string.IsNullOrEmpty(stringDate)
                 && (stringDate.IndexOf('.') == -1) 
-                && stringDate.Length >=6)
+                && stringDate.Length >=4)
             {
                 //Вставляем:
                 stringDate = stringDate.Insert(2, ".");
-                // Turns a bare "010224" into "01.02.24". A six-character input such as "0102" plus
-                // two digits becomes "01.02." after insertion, and the current year is then
-                // appended.
+                // Turns a bare "010224" into "01.02.24". A four-character input such as "0102"
+                // becomes "01.02." after insertion, and the current year is then appended.
                 stringDate = stringDate.Insert(5, ".");
             }
 

@@ -51,7 +51,7 @@ namespace Common
         {
             // Unanchored pattern, so any substring that looks like an address makes the whole
             // input match.
-            Regex res = new Regex(@"\w+@[a-zA-Z_]+?\.[a-zA-Z]{2,3}");
+            Regex res = new Regex(@"\w+@[\w-]+?\.[a-zA-Z]{2,3}");
             if (res.IsMatch(emailAddress))
             { return true; }
             return false;

@@ -60,6 +60,8 @@ namespace Fermion.Tests.CommonPart
             Assert.Equal("Первое ... конец", clStringUtil.mLongCut("Первое слово и конец", 16));
             Assert.True(clStringUtil.mKeyIsLattin("абвq"));
             Assert.True(clStringUtil.mEmailAddressValidate("user@example.com"));
+            Assert.True(clStringUtil.mEmailAddressValidate("p.zaitsev@my-office.ru"));
+            Assert.True(clStringUtil.mEmailAddressValidate("info@mail2.ru"));
             Assert.False(clStringUtil.mEmailAddressValidate("user.example.com"));
         }
 
@@ -69,6 +71,8 @@ namespace Fermion.Tests.CommonPart
             string typed = "010224";
             Assert.Equal(new DateTime(2024, 2, 1), clDateUtil.mStringTryParseToDate(ref typed));
             Assert.Equal("01.02.24", typed);
+            typed = "0102";
+            Assert.Equal(new DateTime(DateTime.Now.Year, 2, 1), clDateUtil.mStringTryParseToDate(ref typed));
             Assert.Equal("1003;" + new DateTime(2024, 2, 1) + ";", clDateUtil.mDateIntervalOracle(new DateTime(2024, 2, 1), null));
             Assert.Equal(string.Empty, clDateUtil.mDateIntervalOracle(null, null));
         }
@@ -113,15 +117,17 @@ namespace Fermion.Tests.CommonPart
                 {
                     new[] { "TPRG0001", "TP_RG     ", "", "Тверская область", "Тверская" },
                     new[] { "TPRG0002", "TP_RG     ", "TPRG0001", "Калининский район", "Калининский" },
+                    new[] { "TPRG0003", "TP_RG     ", "TPRG0009", "Лихославльский район", "Лихославльский" },
                 };
                 var props = new[] { new[] { "TP_RG     ", "+default+ ", "DEFAULT   ", "TPRG0001" } };
                 var reply = new mCodifierValuesByCodifierIdGetCompletedEventArgs(new object[] { "TP_RG     ", null, new[] { rows, props } }, null, false, null);
                 typeof(clCodifierValue).GetMethod("mCodifierValuesByCodifierIdGetCompleted", BindingFlags.NonPublic | BindingFlags.Instance)
                     .Invoke(clCodifierValue.pInstance, new object[] { null, reply });
 
-                Assert.Equal(2, clCodifierValue.pInstance.pTP_RG.Count);
+                Assert.Equal(3, clCodifierValue.pInstance.pTP_RG.Count);
                 Assert.Equal("Калининский", clCodifierValue.pInstance.mCodifierNameByIdGet("TPRG0002", false));
                 Assert.Equal("Калининский район -> Тверская область", clCodifierValue.pInstance.mNameTreeFullByIdGet("TPRG0002", true));
+                Assert.Equal("Лихославльский район", clCodifierValue.pInstance.mNameTreeFullByIdGet("TPRG0003", true));
                 Assert.Equal("TPRG0001  ", Common.Codifiers.clCodifierProperties.pInstance.mPropertiesDefault("TP_RG     "));
                 Assert.Equal(new[] { "TP_RG     " }, loaded);
                 Assert.Equal(1, count);

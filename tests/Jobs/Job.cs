@@ -62,7 +62,7 @@ namespace Fermion.Tests.Jobs
                     clCodifierValue.pInstance.mCodifierLoad("FR_DS     ", 0);
             });
             Assert.Equal("FR_DS     ", loaded.pId);
-            foreach (string id in new[] { "TP_SX     ", "TP_RG     ", "TP_DC     ", "TR_QR     " })
+            foreach (string id in new[] { "TP_SS     ", "TP_DL     ", "TP_SX     ", "TP_RG     ", "TP_DC     ", "TR_QR     " })
                 Wait<clCodifierLoadCompletedEventArgs>(h => clCodifierValue.pInstance.CodifierLoadCompleted += h, h => clCodifierValue.pInstance.CodifierLoadCompleted -= h, () => clCodifierValue.pInstance.mCodifierLoad(id, 0));
 
             if (clUserData.pInstance.pAdditionalParam == null)

@@ -34,6 +34,8 @@ namespace Fermion.Tests.Jobs
             Assert.Equal("FRDSRL0101", clUserData.pInstance.mParamValueGet("FRMTPU0220"));
             Assert.Equal("Нотариус", clCodifierValue.pInstance.mCodifierNameByIdGet("FRDSRL0101", true));
             Assert.Equal(2, clCodifierValue.pInstance.pTP_SX.Count);
+            Assert.False(clCodifierValue.pInstance.mCodifierIdNeedLoad("TP_SS     ", -1));
+            Assert.Equal("Купля-продажа", clCodifierValue.pInstance.mCodifierNameByIdGet("TPDL_SALE", true));
             Assert.Equal("Калининский район -> Тверская область", clCodifierValue.pInstance.mNameTreeFullByIdGet("TPRG0002", true));
             Assert.Equal("TPSX_M", clCodifierProperties.pInstance.mPropertiesDefault("TP_SX     ").Trim());
             Assert.Equal(stFRDSQT.FRMTEN0151, clUserData.pInstance.pAdditionalParam.Single().pValue);

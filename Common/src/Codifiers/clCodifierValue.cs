@@ -553,6 +553,12 @@ namespace Common.Codifiers
                 case "TP_LU     ":
                     result = _lstTP_LU;
                     break;
+                case "TP_DL     ":
+                    result = _lstTP_DL;
+                    break;
+                case "TP_SS     ":
+                    result = _lstTP_SS;
+                    break;
                 default:
                     result = null;
                     break;
@@ -622,9 +628,7 @@ namespace Common.Codifiers
         private void mPropertyByTypeSet(ref List<string[]> itemsToSet, ref string idCdfrList)
         {
             // Uses the same padded keys as mCodifierListByCodifierIdGet. A key missing here drops
-            // the received rows silently, while the event still fires. TP_DL and TP_SS are stored
-            // here but have no case in the lookup switch, so mCodifierIdNeedLoad keeps returning
-            // true for them.
+            // the received rows silently, while the event still fires.
             switch (idCdfrList)
             {
                 case "TP_RG     ":
@@ -879,10 +883,10 @@ namespace Common.Codifiers
                     {
                         // Walks up through the parent id in column 2 and appends the parent's path
                         // after the child's name, e.g. "Street -> City -> Region". A parent whose
-                        // own name is empty stops the chain at the current level. A cycle in the
-                        // parent ids would recurse until stack overflow.
+                        // own name is empty or not loaded stops the chain at the current level. A
+                        // cycle in the parent ids would recurse until stack overflow.
                         string s = mNameTreeFullByIdGet((lst)[i][2], isFullName);
-                        if (string.IsNullOrEmpty(s))
+                        if (string.IsNullOrEmpty(s) || s == "(данные не загружены)")
                             break;
                         result += " -> " + s;
                         break;
@@ -905,7 +909,7 @@ namespace Common.Codifiers
         {
             // These two titles map straight to the external form type before any word matching.
             // The comparison is case-insensitive but otherwise exact. A null docName throws here.
-            if (docName.ToLower() == "подтверждение электронного платежа" || docName.ToLower() == "cлужебный документ с прикрепленным готовым пакетом")
+            if (docName.ToLower() == "подтверждение электронного платежа" || docName.ToLower() == "служебный документ с прикрепленным готовым пакетом")
                 return "CMFM_EXT  ";
             // Without the word index (LD_CI not loaded yet) every title gets the default form
             // type.
