@@ -69,7 +69,7 @@ namespace DataPresenter
 			clWorkQueue.pInstance.mAdd();
 
 			// The base search always sends zero for incoming, overdue and related queries.
-			mRequestsSearchSend(searchParams, 0, 0, 0, mRequestsSearchCompleted);
+			mRequestsSearchSend(searchParams, 0, 0, 0, pLinks, mRequestsSearchCompleted);
 			return;
 
 		}
@@ -79,25 +79,7 @@ namespace DataPresenter
 				return;
 			clWorkQueue.pInstance.mAdd();
 
-			mRequestsSearchSend(searchParams, incomming, overdue, relatedQueries, mRequestsSearchIncommingCompleted);
-		}
-		/// <summary>
-		/// The handler is attached per call and detached on completion; the call's own state object
-		/// keeps it from handling results of other searches on the shared proxy.
-		/// </summary>
-		private void mRequestsSearchSend(string[] searchParams, int incomming, int overdue, int relatedQueries, EventHandler<mRequestsSearchCompletedEventArgs> completed)
-		{
-			object state = new object();
-			EventHandler<mRequestsSearchCompletedEventArgs> handler = null;
-			handler = (sender, e) =>
-			{
-				if (e.UserState != state)
-					return;
-				clProxy.pProxyInstance.mRequestsSearchCompleted -= handler;
-				completed(sender, e);
-			};
-			clProxy.pProxyInstance.mRequestsSearchCompleted += handler;
-			clProxy.pProxyInstance.mRequestsSearchAsync(searchParams, incomming, overdue, relatedQueries, pLinks.ToArray(), clUserData.pInstance.pEncUID, state);
+			mRequestsSearchSend(searchParams, incomming, overdue, relatedQueries, pLinks, mRequestsSearchIncommingCompleted);
 		}
 		public void mRequestDelOrLink(int id, int reqNumber, int parent)
 		{

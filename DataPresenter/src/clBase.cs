@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Common;
+using Common.FermionService;
 using GalreTec;
 
 namespace DataPresenter
@@ -193,6 +194,25 @@ namespace DataPresenter
 				}
 				else
 					mOnDataLoad(this, new clDataLoadEventArgs(errorsArray));
+		}
+
+		/// <summary>
+		/// The handler is attached per call and detached on completion; the call's own state object
+		/// keeps it from handling results of other searches on the shared proxy.
+		/// </summary>
+		protected void mRequestsSearchSend(string[] searchParams, int incomming, int overdue, int relatedQueries, List<string> links, EventHandler<mRequestsSearchCompletedEventArgs> completed)
+		{
+			object state = new object();
+			EventHandler<mRequestsSearchCompletedEventArgs> handler = null;
+			handler = (sender, e) =>
+			{
+				if (e.UserState != state)
+					return;
+				clProxy.pProxyInstance.mRequestsSearchCompleted -= handler;
+				completed(sender, e);
+			};
+			clProxy.pProxyInstance.mRequestsSearchCompleted += handler;
+			clProxy.pProxyInstance.mRequestsSearchAsync(searchParams, incomming, overdue, relatedQueries, links.ToArray(), clUserData.pInstance.pEncUID, state);
 		}
 
 		#endregion

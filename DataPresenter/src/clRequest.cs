@@ -178,10 +178,7 @@ namespace DataPresenter
             // it. A path that returns early after mAdd would leave the counter raised.
             clWorkQueue.pInstance.mAdd();
 
-            clProxy.pProxyInstance.mRequestsSearchCompleted += mRequestsSearchCompleted;
-            // The handler is subscribed per call and removed on completion. Two overlapping
-            // searches would both receive the first completion.
-            clProxy.pProxyInstance.mRequestsSearchAsync(searchParams, 0, 0, 0, pLinks.ToArray(), clUserData.pInstance.pEncUID);
+            mRequestsSearchSend(searchParams, 0, 0, 0, pLinks, mRequestsSearchCompleted);
         }
 
         /// <summary>
@@ -199,8 +196,7 @@ namespace DataPresenter
 
             clWorkQueue.pInstance.mAdd();
 
-            clProxy.pProxyInstance.mRequestsSearchCompleted += mRequestsSearchIncommingCompleted;
-            clProxy.pProxyInstance.mRequestsSearchAsync(searchParams, incomming, overdue, relatedQueries, pLinks.ToArray(), clUserData.pInstance.pEncUID);
+            mRequestsSearchSend(searchParams, incomming, overdue, relatedQueries, pLinks, mRequestsSearchIncommingCompleted);
         }
 
         /// <summary>
@@ -236,7 +232,6 @@ namespace DataPresenter
         /// <param name="e"></param>
         private void mRequestsSearchCompleted(object sender, mRequestsSearchCompletedEventArgs e)
         {
-            clProxy.pProxyInstance.mRequestsSearchCompleted -= mRequestsSearchCompleted;
             clWorkQueue.pInstance.mSubtraction();
 
             mSearchCompleted(e.Result, e.errors);
@@ -244,7 +239,6 @@ namespace DataPresenter
 
         private void mRequestsSearchIncommingCompleted(object sender, mRequestsSearchCompletedEventArgs e)
         {
-            clProxy.pProxyInstance.mRequestsSearchCompleted -= mRequestsSearchIncommingCompleted;
             clWorkQueue.pInstance.mSubtraction();
 
             mSearchCompleted(e.Result, e.errors);
