@@ -38,8 +38,8 @@ namespace DataPresenter
 			// pLinks must be non-null because every search, insert and update call passes
 			// pLinks.ToArray().
 			pLinks = new List<string>();
-			// Only the incoming type is stored; the overdue argument is not kept in pTypeOverdue.
 			pTypeIncomming = incomming;
+			pTypeOverdue = overdue;
 		}
 
 

@@ -58,6 +58,7 @@ namespace DataPresenter
             pLinks = new List<String>();
             pAddDocs = new List<RequestInfoDocumentData>();
             pTypeIncomming = incomming;
+            pTypeOverdue = overdue;
         }
         #region :Свойства
         /// <summary>Лицо-заявител</summary>
@@ -278,9 +279,9 @@ namespace DataPresenter
 
                 if (e.links != null)
                 {
-                    // Links are replaced, not appended, on each full load. pAddDocs is never
-                    // cleared here, so reloading the same request adds its extra documents again.
+                    // Links and the extra documents are replaced, not appended, on each full load.
                     pLinkData.Clear();
+                    pAddDocs.Clear();
                     pLinkData.AddRange(e.links);
 
                     iLinksCount = e.links.Length;
@@ -1034,7 +1035,7 @@ namespace DataPresenter
                             || pBlank[15] == "TRQR_DOCGR")
                         {
                             errorText = errorText +
-                                "Код ОКАТО адреса ОНИ не определён. Проверьте правильность адреса. ";
+                                "Код ОКАТО адреса ОНИ не определён. Проверьте правильность адреса.  ";
                         }
                     }
                     if (pBlank[15] == "TRQR_SUBGR" || pBlank[15] == "TRQR_SBPGR")
@@ -1052,18 +1053,20 @@ namespace DataPresenter
 
 
                     // The address of the selected realty is fetched synchronously from the server
-                    // during validation. Its result does not change errorText.
-                    if (!string.IsNullOrEmpty(pRealty.pList[0][0]))
+                    // during validation. Its result does not change errorText. A realty without an
+                    // address id, or whose address is not found, is skipped.
+                    if (!string.IsNullOrEmpty(pRealty.pList[0][0]) && !string.IsNullOrEmpty(pRealty.pList[0][7]))
                     {
                         string[][] aWarning;
                         string sEncUID = clUserData.pInstance.pEncUID;
-                        // Convert.ToInt64 throws if field 7 of the realty row is empty or not a
-                        // number.
                         long id = Convert.ToInt64(pRealty.pList[0][7]/*Id_adr или id_objc*/);
                         string[][] arrAddrCheck = clProxy.pProxyInstance.mAddressGet(id, sEncUID, out aWarning);
 
-                        var adrRU = arrAddrCheck[0][17].ToString() + arrAddrCheck[0][19].ToString() + arrAddrCheck[0][21].ToString() +
-                                    arrAddrCheck[0][23].ToString();
+                        if (arrAddrCheck != null && arrAddrCheck.Length > 0)
+                        {
+                            var adrRU = arrAddrCheck[0][17].ToString() + arrAddrCheck[0][19].ToString() + arrAddrCheck[0][21].ToString() +
+                                        arrAddrCheck[0][23].ToString();
+                        }
                     }
 
                     if (!string.IsNullOrEmpty(pJuridicalDeclarant.pList[0][0]))
@@ -1083,7 +1086,7 @@ namespace DataPresenter
                             //если российски ЮЛ
                             if (String.IsNullOrEmpty(pJuridicalDeclarant.pList[0][8]))
                             {
-                                errorText = errorText + "У заявителя не указан ИНН" + Environment.NewLine;
+                                errorText = errorText + "У заявителя не указан ИНН " + Environment.NewLine;
                             }
                             if (String.IsNullOrEmpty(pJuridicalDeclarant.pList[0][9]))
                             {
@@ -1105,7 +1108,7 @@ namespace DataPresenter
                             {
                                 if (strbn[i] != 39 && strbn[i] != 96 && strbn[i] != 45 && strbn[i] != 168 && strbn[i] != 184)
                                 {
-                                    errorText = errorText + "У заявителя в отчестве некорректные символы" + Environment.NewLine;
+                                    errorText = errorText + "У заявителя в отчестве некорректные символы " + Environment.NewLine;
                                 }
                             }
                         }
@@ -1113,7 +1116,7 @@ namespace DataPresenter
                         //Физик
                         if (String.IsNullOrEmpty(pPersonDeclarant.pList[0][9]))
                         {
-                            errorText = errorText + "У заявителя не указана дата рождения" + Environment.NewLine;
+                            errorText = errorText + "У заявителя не указана дата рождения " + Environment.NewLine;
                         }
                         //11 - Признак РФ
                         if (pPersonDeclarant.pList[0][11] == "1" && String.IsNullOrEmpty(pPersonDeclarant.pList[0][29]))
@@ -1178,9 +1181,9 @@ namespace DataPresenter
             {
                 // Every appended error ends with a line break of at least two characters.
                 // Remove(Length - 3) drops that break and the character before it, such as the
-                // trailing comma, before the final period is added. Messages with no break, like
-                // the region and cause texts, lose their last three characters instead. That is
-                // why they are written with trailing spaces.
+                // trailing comma or space, before the final period is added. Messages with no
+                // break, like the OKATO, region and cause texts, lose their last three characters
+                // instead. That is why they are written with trailing spaces.
                 errorText = "Не заданы обязательные параметры: " + Environment.NewLine + errorText.Remove(errorText.Length - 3) + ".";
                 return false;
             }
@@ -1223,12 +1226,12 @@ namespace DataPresenter
             if ((pBlank == null) || (pBlank.Length != clDataElementsLength.REQUEST_BLANK)) { return; }
 
             clProxy.pProxyInstance.mRequestInsertNewCompleted += mRequestInsertNewCompleted;
-            // The package id is parsed from pPackageData.pBlank[0], so a package must be set even
-            // though the completion handler checks it for null.
+            // The package id is parsed from pPackageData.pBlank[0]; a request with no package
+            // sends 0, which the service takes as no package.
             clProxy.pProxyInstance.mRequestInsertNewAsync(
                 pBlank,
                 pLinkData.ToArray(),
-                Int64.Parse(pPackageData.pBlank[0]),
+                pPackageData == null ? 0 : Int64.Parse(pPackageData.pBlank[0]),
                 clUserData.pInstance.pEncUID);
         }
 
@@ -1333,7 +1336,7 @@ namespace DataPresenter
             clProxy.pProxyInstance.mRequestUpdateNewAsync(
                 pBlank,
                 pLinkData.ToArray(),
-                Int64.Parse(pPackageData.pBlank[0]),
+                pPackageData == null ? 0 : Int64.Parse(pPackageData.pBlank[0]),
                 clUserData.pInstance.pEncUID);
         }
 

@@ -535,6 +535,8 @@ namespace DataPresenter
                 if (e.links != null)
                 {
                     pLinkData.Clear();
+                    pAddDocs.Clear();
+                    pRecordsBefore.Clear();
                     pLinkData.AddRange(e.links);
                     int iLinksCount = e.links.Length;
 
@@ -973,10 +975,9 @@ namespace DataPresenter
                 return; //фатальная ошибка
 
             Common.clProxy.pProxyInstance.mRequestInsertNewCompleted += new System.EventHandler<Common.FermionService.mRequestInsertNewCompletedEventArgs>(mRequestInsertNewCompleted);
-            // pPackageData must be set with a numeric package id here, even though the completion
-            // handler allows a missing package.
+            // A request with no package sends 0, which the service takes as no package.
             Common.clProxy.pProxyInstance.mRequestInsertNewAsync(pBlank, pLinkData.ToArray(), 
-                                                                 long.Parse(pPackageData.pBlank[(int)ePackages.ID_PCK]), //ссылка на пакет
+                                                                 pPackageData == null ? 0 : long.Parse(pPackageData.pBlank[(int)ePackages.ID_PCK]), //ссылка на пакет
                                                                  Common.clUserData.pInstance.pEncUID);
         }
 
@@ -1093,7 +1094,7 @@ namespace DataPresenter
 
             Common.clProxy.pProxyInstance.mRequestUpdateNewCompleted += new System.EventHandler<Common.FermionService.mRequestUpdateNewCompletedEventArgs>(mRequestUpdateNewCompleted);
 
-            Common.clProxy.pProxyInstance.mRequestUpdateNewAsync(pBlank, pLinkData.ToArray(), long.Parse(pPackageData.pBlank[(int)ePackages.ID_PCK]), Common.clUserData.pInstance.pEncUID);
+            Common.clProxy.pProxyInstance.mRequestUpdateNewAsync(pBlank, pLinkData.ToArray(), pPackageData == null ? 0 : long.Parse(pPackageData.pBlank[(int)ePackages.ID_PCK]), Common.clUserData.pInstance.pEncUID);
         }
 
         private void mRequestUpdateNewCompleted(object sender, Common.FermionService.mRequestUpdateNewCompletedEventArgs e)

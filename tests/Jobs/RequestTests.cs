@@ -56,6 +56,12 @@ namespace Fermion.Tests.Jobs
             string[] form = Link("CLT_REQTP ", null, stTP_RQ_VAL.TPRQ_NL);
             form[stCrtLink.ADD_INFO] = "Register19";
             request.pLinkData.Add(form);
+            var document = new clDocument(All);
+            Job.Wait<clDataInsertEventArgs>(h => document.eDataInsert += h, h => document.eDataInsert -= h, document.mBlankInsert);
+            request.pLinkData.Add(Link("TPRL_DC   ", document.pBlank[1], stTP_RQ_VAL.TPRQ_NL));
+            string[] before = Link("CLT_REC_BF", null, stTP_RQ_VAL.TPRQ_NL);
+            before[stCrtLink.ADD_INFO] = "12,34,01.02.2024";
+            request.pLinkData.Add(before);
             var inserted = Job.Wait<clDataInsertEventArgs>(h => request.eDataInsert += h, h => request.eDataInsert -= h, request.mBlankInsertNew);
             Assert.Null(inserted.pErrors);
             long id = long.Parse(request.pBlank[stRequestBlank.ID]);
@@ -63,15 +69,17 @@ namespace Fermion.Tests.Jobs
             var loaded = new clRequestRegister(All);
             loaded.mCollectionCreate(eRequestRegisterCollection.All, eDataTypes.List);
             Assert.Null(Job.Wait<clBlankLoadEventArgs>(h => loaded.eBlankLoad += h, h => loaded.eBlankLoad -= h, () => loaded.mBlankLoad(id)).pErrors);
+            Assert.Null(Job.Wait<clBlankLoadEventArgs>(h => loaded.eBlankLoad += h, h => loaded.eBlankLoad -= h, () => loaded.mBlankLoad(id)).pErrors);
+            Assert.Single(loaded.pAddDocs);
+            Assert.Equal("34", loaded.pRecordsBefore.Single().pRecordNumber);
             Assert.Equal(new[] { "Заявителев" }, loaded.pPersonDeclarant.pList.Select(p => p[stPersonList.LASTNAME]).ToArray());
             Assert.Equal(new[] { "Продавцов" }, loaded.pPersonMove.pList.Select(p => p[stPersonList.LASTNAME]).ToArray());
-            Assert.Equal(4, loaded.pLinkData.Count);
+            Assert.Equal(6, loaded.pLinkData.Count);
             Assert.Equal(int.Parse(agent), loaded.pDeclarants.Single().cpAgentSubjId);
             Assert.Equal("Register19", loaded.pIdFormBlank);
             Assert.Contains("ошибок нет", package.mValidate(long.Parse(package.pBlank[0])));
 
             loaded.pBlank[stRequestBlank.REQ_TEXT] = "исправлено";
-            loaded.pPackageData = package;
             Assert.Null(Job.Wait<clDataUpdateEventArgs>(h => loaded.eDataUpdate += h, h => loaded.eDataUpdate -= h, loaded.mBlankUpdateNew).pErrors);
 
             var printed = Job.Wait<clDataUpdateEventArgs>(h => loaded.eDataUpdate += h, h => loaded.eDataUpdate -= h, () => loaded.mRequestRegisterPrint((int)id, "REG"));
@@ -86,6 +94,10 @@ namespace Fermion.Tests.Jobs
 
             Assert.Null(Job.Wait<clDataEventArgs>(h => loaded.eDataDelete += h, h => loaded.eDataDelete -= h, () => loaded.mDelete()).pErrors);
             Assert.NotNull(Job.Wait<clBlankLoadEventArgs>(h => loaded.eBlankLoad += h, h => loaded.eBlankLoad -= h, () => loaded.mBlankLoad(id)).pErrors);
+
+            var loose = new clRequestRegister(All);
+            loose.pBlank[stRequestBlank.REQ_NUMBER] = "R-0";
+            Assert.Null(Job.Wait<clDataInsertEventArgs>(h => loose.eDataInsert += h, h => loose.eDataInsert -= h, loose.mBlankInsertNew).pErrors);
         }
 
         /// <summary>
@@ -112,6 +124,16 @@ namespace Fermion.Tests.Jobs
             request.mDataValidate(out errors);
             Assert.DoesNotContain("ОКАТО", errors);
             Assert.DoesNotContain("документ оплат", errors);
+
+            // the last error keeps its text; a realty with no address, or one not found, is passed over
+            var realty = new clRequest(All);
+            realty.mCollectionCreate(eRequestCollection.All, All);
+            realty.pBlank[stRequestBlank.ID_TRQR] = "TRQR_ONIGR";
+            realty.pRealty.pList[0][stRealtyList.ID] = "1";
+            Assert.False(realty.mDataValidate(out errors));
+            Assert.EndsWith("Проверьте правильность адреса.", errors);
+            realty.pRealty.pList[0][stRealtyList.ADDRESS_ID] = "999999";
+            Assert.False(realty.mDataValidate(out errors));
         }
     }
 }
