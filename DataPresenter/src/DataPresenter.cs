@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.IO;
+using System.Linq;
 using System.Text;
 using Common;
 using GalreTec;
@@ -337,7 +338,7 @@ namespace DataPresenter
         /// <param name="iIndex">ID IRS_FILE.FIL_ID</param>
         public void mFilesDataSend(Dictionary<string, byte[]> saFiles, long iIndex, string lnktId)
         {
-            _iFileToAttachCount = saFiles.Count;
+            _iFileToAttachCount = saFiles.Values.Count(v => v != null);
             clWorkQueue.pInstance.mAdd();
 
             string fileName;
@@ -387,12 +388,12 @@ namespace DataPresenter
 
         public void mAttachedFileFromRow(string[][] row, int rowStart)
         {
-            if (row.Length <= rowStart) return;
-
             if (pAttachedFileList == null)
                 pAttachedFileList = new ObservableCollection<AttachedFileData>();
             else
                 pAttachedFileList.Clear();
+
+            if (row.Length <= rowStart) return;
 
             for (int i = rowStart; i < row.Length; i++)
             {
@@ -435,12 +436,12 @@ namespace DataPresenter
 
         public void mAttachedFileFromRowPackage(string[][] row, int rowStart)
         {
-            if (row.Length <= rowStart) return;
-
             if (pAttachedFileList == null)
                 pAttachedFileList = new ObservableCollection<AttachedFileData>();
             else
                 pAttachedFileList.Clear();
+
+            if (row.Length <= rowStart) return;
 
             for (int i = rowStart; i < row.Length; i++)
             {

@@ -714,8 +714,10 @@ namespace DataPresenter
                 searchParams[5] = detailId;
                 foreach (var cl in pLinks)
                 {
-                    // Compares with the master the link is stored under (string.Empty for none).
-                    if (cl[5] == detailId && cl[4] == searchParams[4] && cl[3] == searchParams[3])
+                    // Compares with the master the link is stored under (string.Empty for none); a
+                    // link loaded with the package carries the package as its master, which counts
+                    // as none.
+                    if (cl[5] == detailId && (cl[4] == searchParams[4] || (searchParams[4].Length == 0 && cl[4] == packageId)) && cl[3] == searchParams[3])
                     { linkExist = true; mOnLinkSet(this, new clDataEventArgs()); }
 
                 }

@@ -68,6 +68,8 @@ namespace Fermion.Tests.Jobs
             Assert.Equal("Кузнецов", loaded.pPerson.pList.Single()[stPersonList.LASTNAME]);
             Assert.Single(loaded.pDocument.pList);
             Assert.Equal(2, loaded.pLinks.Count);
+            Link(loaded, ePackageLinkType.Document, documentId);
+            Assert.Equal(2, loaded.pLinks.Count);
 
             Assert.Contains("в пакете нет заявлений", loaded.mValidate(id));
 
@@ -123,6 +125,17 @@ namespace Fermion.Tests.Jobs
             proxy.mFilesDataSend(File.ReadAllBytes(file + ".sig"), null, clTransliteration.Transliteration.Front("заявление.xml.sig"), "DOC_FILE  ", documentId, ref sUid, out errors);
             Assert.Null(errors);
             Assert.True(package.mPackageRequestsSignCheck(packageId, out errors));
+
+            // another document loaded into the same object lists only its own files; a small and a large file sent together answer once
+            long other = NewDocument("CMFM_APCMN");
+            Assert.Null(Job.Wait<clBlankLoadEventArgs>(h => document.eBlankLoad += h, h => document.eBlankLoad -= h, () => document.mBlankLoad(other)).pErrors);
+            Assert.Empty(document.pAttachedFileList);
+            string large = Path.Combine(folder, "план.pdf");
+            File.WriteAllText(large, "%PDF");
+            Assert.Null(Job.Wait<clDataInsertEventArgs>(h => document.eDataInsert += h, h => document.eDataInsert -= h,
+                () => document.mFilesDataSend(new Dictionary<string, byte[]> { { file, File.ReadAllBytes(file) }, { large, null } }, other, "DOC_FILE  ")).pErrors);
+            Job.Wait<clBlankLoadEventArgs>(h => document.eBlankLoad += h, h => document.eBlankLoad -= h, () => document.mBlankLoad(other));
+            Assert.Equal(new[] { "xml", "pdf" }, document.pAttachedFileList.Select(f => f.pFileExtention).OrderByDescending(x => x).ToArray());
         }
     }
 }
