@@ -77,7 +77,7 @@ namespace DataPresenter {
             // (1) - Если введен № Связанного СПДЛ?
             if (!string.IsNullOrEmpty(this.pSearch[1])) { 
                 // если в ответе НЕ совпадает введенный № СПДЛ
-                if (e.Result == null || this.pSearch[1] == e.Result[0][0]) { bExit = true; }
+                if (e.Result == null || e.Result.Length == 0 || this.pSearch[1] == e.Result[0][0]) { bExit = true; }
                 // выходим из обработчика, ответ будет после очередного вызова на сервер
                 else { bExit = false; }
 

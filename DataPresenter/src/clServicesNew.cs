@@ -54,8 +54,8 @@ namespace DataPresenter
 		}
 
 		/// <summary>
-		/// Sends servicesColl as given; completion always raises a data-insert event and never
-		/// reports the error.
+		/// Sends servicesColl as given; completion raises a data-insert event with the service's
+		/// errors.
 		/// </summary>
 		public void mServicesAddUserToList(int pIdDptUsr, int pIdUsr, int pMode, string[] servicesColl)
 		{
@@ -65,8 +65,8 @@ namespace DataPresenter
 		}
 
 		/// <summary>
-		/// Removes one entry by its id; completion always raises a data-update event with no error
-		/// details.
+		/// Removes one entry by its id; completion raises a data-update event with the service's
+		/// errors.
 		/// </summary>
 		public void mServicesDellUserToList(int pId)
 		{
@@ -79,14 +79,14 @@ namespace DataPresenter
 		{
 			// The update event is raised before the queue is released, so listeners still see the
 			// queue as busy.
-			mOnDataUpdate(this, new clDataUpdateEventArgs());
+			mOnDataUpdate(this, new clDataUpdateEventArgs(e.errors));
 			clProxy.pProxyInstance.mServicesDelUserCompleted -= mServicesDelUserCompleted;
 			clWorkQueue.pInstance.mSubtraction();
 		}
 
 		void mServicesAddUserCompleted(object sender, mServicesAddUserCompletedEventArgs e)
 		{
-			mOnDataInsert(this, new clDataInsertEventArgs());
+			mOnDataInsert(this, new clDataInsertEventArgs(e.errors));
 			clProxy.pProxyInstance.mServicesAddUserCompleted -= mServicesAddUserCompleted;
 			clWorkQueue.pInstance.mSubtraction();
 		}

@@ -44,12 +44,11 @@ namespace DataPresenter
 
         void mSpclDayUpdateCompleted(object sender, mSpclDayUpdateCompletedEventArgs e)
         {
-            // This handler checks the standard Error property, not errors, and never passes error
-            // details on.
-            if (e.Error != null)
+            // The service's errors come as the result; a failed call has none to pass on.
+            if (e.Error != null || e.Result != null)
             {
                 pState = eDataState.UpdateError;
-                mOnDataUpdate(this, new clDataUpdateEventArgs());
+                mOnDataUpdate(this, new clDataUpdateEventArgs(e.Error == null ? e.Result : null));
             }
             else
             {

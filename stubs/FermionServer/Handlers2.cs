@@ -412,7 +412,11 @@ namespace FermionServer
             H("mSpclDayUpdate", c =>
             {
                 string[] data = c.A("data");
-                _specialDays[data[stSpclDayList.DT_SPCL]] = new[] { data[stSpclDayList.DT_SPCL], data[stSpclDayList.IS_RED], data[stSpclDayList.COMMENTS] };
+                DateTime date;
+                if (!DateTime.TryParse(data[stSpclDayList.DT_SPCL], DayFirst, DateTimeStyles.None, out date))
+                    c.Out["errors"] = mError("ORA-01858: дата " + data[stSpclDayList.DT_SPCL] + " не распознана");
+                else
+                    _specialDays[data[stSpclDayList.DT_SPCL]] = new[] { data[stSpclDayList.DT_SPCL], data[stSpclDayList.IS_RED], data[stSpclDayList.COMMENTS] };
             });
             H("mSpclDayDelete", c =>
             {
@@ -452,7 +456,13 @@ namespace FermionServer
                 }
                 c.Result = added;
             });
-            H("mServicesDelUser", c => c.Result = _users.Values.Sum(u => u.Services.RemoveAll(s => s[stServicesUserList.LNK_ID] == c.L("pId").ToString())));
+            H("mServicesDelUser", c =>
+            {
+                int removed = _users.Values.Sum(u => u.Services.RemoveAll(s => s[stServicesUserList.LNK_ID] == c.L("pId").ToString()));
+                c.Result = removed;
+                if (removed == 0)
+                    c.Out["errors"] = mError("ORA-20404: услуга пользователя не найдена");
+            });
             H("mServicesCodifierSearch", c =>
             {
                 string service = Records.Value(c.A("searchParams"), stServicesCodifierValueSearch.P_IDM_SERVICE);

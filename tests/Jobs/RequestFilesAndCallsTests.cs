@@ -83,6 +83,11 @@ namespace Fermion.Tests.Jobs
             twin.pBlank[stPersonBlank.BIRTHDATE] = "02.01.1970";
             Assert.Equal(0, twin.mServerValidate(out doubleId, out text));
 
+            var search = new clPerson(All);
+            search.pSearch[stPersonSearch.ID] = "999999";
+            Job.Wait<clDataLoadEventArgs>(h => search.eDataLoad += h, h => search.eDataLoad -= h, () => search.mListLoad(search.pSearch));
+            Assert.Empty(search.pList);
+
             string[][] errors;
             first.mSignMeCall("SGME_REG", first.pBlank[1], null, "Выпуск сертификата", "срочно", out errors);
             Assert.Null(errors);

@@ -83,6 +83,10 @@ namespace Fermion.Tests.Jobs
             Assert.Null(Job.Wait<clDataUpdateEventArgs>(h => day.eDataUpdate += h, h => day.eDataUpdate -= h, day.mBlankDelete).pErrors);
             Job.Wait<clDataLoadEventArgs>(h => days.eDataLoad += h, h => days.eDataLoad -= h, () => days.mListLoad(days.pSearch));
             Assert.DoesNotContain(days.pList, d => d[0] == "08.03.2027");
+
+            day.pBlank[stSpclDayList.DT_SPCL] = "31.02.2027";
+            Assert.Contains("не распознана", Job.Wait<clDataUpdateEventArgs>(h => day.eDataUpdate += h, h => day.eDataUpdate -= h, day.mBlankUpdate).pErrors[0][1]);
+            Assert.Equal(eDataState.UpdateError, day.pState);
         }
 
         [Fact]
@@ -103,9 +107,11 @@ namespace Fermion.Tests.Jobs
             Job.Wait<clDataLoadEventArgs>(h => executors.eDataLoad += h, h => executors.eDataLoad -= h, () => executors.mListLoad(new[] { "TRQR_EGRN" }));
             Assert.Equal("Иванов Иван Иванович", executors.pList.Single()[stServicesExecutorList.NAME]);
 
-            Job.Wait<clDataUpdateEventArgs>(h => services.eDataUpdate += h, h => services.eDataUpdate -= h, () => services.mServicesDellUserToList(int.Parse(given[stServicesUserList.LNK_ID])));
+            Assert.NotNull(Job.Wait<clDataInsertEventArgs>(h => services.eDataInsert += h, h => services.eDataInsert -= h, () => services.mServicesAddUserToList(1, -1, 0, new[] { "TRQR_EGRN" })).pErrors);
+            Assert.Null(Job.Wait<clDataUpdateEventArgs>(h => services.eDataUpdate += h, h => services.eDataUpdate -= h, () => services.mServicesDellUserToList(int.Parse(given[stServicesUserList.LNK_ID]))).pErrors);
             Job.Wait<clDataLoadEventArgs>(h => services.eDataLoad += h, h => services.eDataLoad -= h, () => services.mUserServicesListLoad(1, user, 0));
             Assert.Empty(services.pList);
+            Assert.NotNull(Job.Wait<clDataUpdateEventArgs>(h => services.eDataUpdate += h, h => services.eDataUpdate -= h, () => services.mServicesDellUserToList(int.Parse(given[stServicesUserList.LNK_ID]))).pErrors);
         }
 
         [Fact]
