@@ -704,7 +704,7 @@ namespace DataPresenter.Signature
                 {
                     // A non-zero result from the time check is treated as invalid. A thrown
                     // exception is wrapped with the last Win32 code.
-                    timeValidity = CryptoApiHelper.CertVerifyTimeValidity(IntPtr.Zero, pCertInfo);   // Проверка действительности сертификата во времени
+                    timeValidity = CryptoApiHelper.CertVerifyTimeValidity(IntPtr.Zero, certContextSigner.pCertInfo);   // Проверка действительности сертификата во времени
                 }
                 catch (Exception)
                 {
