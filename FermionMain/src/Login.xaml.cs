@@ -164,9 +164,6 @@ namespace FermionMain
                 lbModule.Visibility = Visibility.Hidden;
                 cbModule.Visibility = Visibility.Hidden;
             }
-
-            // Registration is collapsed for every module type, overriding the Hidden set above.
-            hlbtnRegistration.Visibility = Visibility.Collapsed;
         }
 
         void txtLogin_TextChanged(object sender, System.Windows.Controls.TextChangedEventArgs e)

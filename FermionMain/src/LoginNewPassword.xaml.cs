@@ -92,9 +92,9 @@ namespace FermionMain
                     clUserData.pInstance.pUserResources.AddRange(e.userResources);
 
                 clCodifierValue.pInstance.CodifierLoadCompleted += mCodifierLoadCompleted;
-                // The return value is ignored; if FR_DS needs no load the completion handler may
-                // never run, leaving the button disabled.
-                clCodifierValue.pInstance.mCodifierIdNeedLoad("FR_DS     ", -1);
+                // If FR_DS is already loaded, no completion comes: sign-in finishes at once.
+                if (!clCodifierValue.pInstance.mCodifierIdNeedLoad("FR_DS     ", -1))
+                    mCodifierLoadCompleted(this, new clCodifierLoadCompletedEventArgs("FR_DS     "));
 
             }
             else

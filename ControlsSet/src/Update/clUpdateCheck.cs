@@ -18,7 +18,8 @@ namespace ControlsSet.Update
     }
 
     /// <summary>
-    /// Сравнение версии программы с версией, которую сообщает сервис
+    /// Сравнение версии программы с версией, которую сообщает сервис; недостающие части версии
+    /// считаются нулями (1.0.0 = 1.0.0.0)
     /// </summary>
     public static class clUpdateCheck
     {
@@ -26,7 +27,7 @@ namespace ControlsSet.Update
         {
             Version serviceVersion = clProxy.pProxyInstance.mServiceVersionGet();
             Version appVersion;
-            if (serviceVersion != null && Version.TryParse(clUserData.pInstance.pAppVersion, out appVersion) && serviceVersion > appVersion)
+            if (serviceVersion != null && Version.TryParse(clUserData.pInstance.pAppVersion, out appVersion) && mFull(serviceVersion) > mFull(appVersion))
             {
                 if (owner != null)
                     MessageBox.Show(owner, "Доступна новая версия программы " + serviceVersion + ". Программа будет закрыта для обновления.", "Обновление");
@@ -35,6 +36,11 @@ namespace ControlsSet.Update
                 return new clUpdateResult(clUpdateResultStatus.UpdateAfter);
             }
             return new clUpdateResult(clUpdateResultStatus.NoUpdate);
+        }
+
+        private static Version mFull(Version version)
+        {
+            return new Version(version.Major, version.Minor, Math.Max(version.Build, 0), Math.Max(version.Revision, 0));
         }
     }
 }

@@ -8,7 +8,8 @@ namespace ControlsSet.General.MainPage
 {
     /// <summary>
     /// Список пакетов пользователя (номер, дата, описание, вид заявлений), загружаемый через
-    /// clPackage; кнопка "Обновить" сообщает ForceRefreshing
+    /// clPackage; кнопка "Обновить" сообщает ForceRefreshing, а если его никто не слушает,
+    /// загружает список сама
     /// </summary>
     public class PackageControl : UserControl
     {
@@ -25,6 +26,8 @@ namespace ControlsSet.General.MainPage
                 EventHandler<clLeftSideButtonClickEventArgs> handler = AnyButtonClick;
                 if (handler != null)
                     handler(this, new clLeftSideButtonClickEventArgs(eLeftSideControlLabel.ForceRefreshing, this));
+                else
+                    mDataRefresh();
             };
             var panel = new DockPanel();
             DockPanel.SetDock(btnRefresh, Dock.Top);
