@@ -172,10 +172,20 @@ namespace FermionServer
             return mConvert(null, type);
         }
 
+        /// <summary>
+        /// The value as the answer's type. An unset column of a returned row goes out as "", as a
+        /// server answers an empty column; a missing row stays null.
+        /// </summary>
         private static object mConvert(object value, Type type)
         {
             if (value == null)
                 return type.IsValueType ? Activator.CreateInstance(type) : null;
+            if (value is string[])
+                return ((string[])value).Select(column => column ?? string.Empty).ToArray();
+            if (value is string[][])
+                return ((string[][])value).Select(row => (string[])mConvert(row, typeof(string[]))).ToArray();
+            if (value is string[][][])
+                return ((string[][][])value).Select(rows => (string[][])mConvert(rows, typeof(string[][]))).ToArray();
             return type.IsInstanceOfType(value) ? value : Convert.ChangeType(value, type);
         }
 

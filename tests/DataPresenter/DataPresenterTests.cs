@@ -124,6 +124,18 @@ namespace Fermion.Tests.DataPresenterPart
             Assert.Equal("2804", data.ps);
             Assert.Equal("ОВД Тверского района", data.issued);
             Assert.Equal(clStringConst.ZERO, data.company);
+
+            // an employer whose address has only its region
+            Assert.Null(Fermion.Tests.Jobs.Job.SignIn("ivanov", "ivanov-password"));
+            var companyAddress = new clAddress(eDataTypes.Blank);
+            companyAddress.pBlank[stAddressBlank.REGION] = "Москва";
+            Fermion.Tests.Jobs.Job.Wait<clDataInsertEventArgs>(h => companyAddress.eDataInsert += h, h => companyAddress.eDataInsert -= h, companyAddress.mBlankInsert);
+            var company = new clJuridical(eDataTypes.List);
+            company.pList = new[] { Enumerable.Repeat(string.Empty, 40).ToArray() };
+            company.pList[0][28] = companyAddress.pBlank[stAddressBlank.ID];
+            data = clPerson_4_SignMe.DataFill(person, company);
+            Assert.Equal("1", data.company);
+            Assert.Equal("Москва", data.ccity);
         }
     }
 }

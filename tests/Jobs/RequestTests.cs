@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using Common;
 using DataPresenter;
 using GalreTec;
 using Xunit;
@@ -134,6 +135,19 @@ namespace Fermion.Tests.Jobs
             Assert.EndsWith("Проверьте правильность адреса.", errors);
             realty.pRealty.pList[0][stRealtyList.ADDRESS_ID] = "999999";
             Assert.False(realty.mDataValidate(out errors));
+
+            // a person declarant loaded with no patronymic is checked
+            var stored = new string[clDataElementsLength.REQUEST_BLANK];
+            stored[stRequestBlank.ID_TRQR] = "TRQR_ONIGR";
+            string pool = clUserData.pInstance.pEncUID;
+            string[][] fault;
+            long id = clProxy.pProxyInstance.mRequestInsertNew(stored, new[] { Link(stCrtLnkType.CLT_PRSN, NewPerson("Безотчества"), stTP_RQ_VAL.TPRQ_DC) }, 0, ref pool, out fault);
+            var loaded = new clRequest(All);
+            loaded.mCollectionCreate(eRequestCollection.All, All);
+            Assert.Null(Job.Wait<clBlankLoadEventArgs>(h => loaded.eBlankLoad += h, h => loaded.eBlankLoad -= h, () => loaded.mBlankLoad(id)).pErrors);
+            Assert.False(loaded.mDataValidate(out errors));
+            Assert.DoesNotContain("отчестве", errors);
+            Assert.Contains("не указана дата", errors);
         }
     }
 }
