@@ -6,6 +6,7 @@ using System.Security.Cryptography.Pkcs;
 using System.Security.Cryptography.X509Certificates;
 using DataPresenter;
 using DataPresenter.Signature;
+using Fermion.Tests.Jobs;
 using GalreTec;
 using Xunit;
 
@@ -126,10 +127,10 @@ namespace Fermion.Tests.DataPresenterPart
             Assert.Equal(clStringConst.ZERO, data.company);
 
             // an employer whose address has only its region
-            Assert.Null(Fermion.Tests.Jobs.Job.SignIn("ivanov", "ivanov-password"));
+            Assert.Null(Job.SignIn("ivanov", "ivanov-password"));
             var companyAddress = new clAddress(eDataTypes.Blank);
             companyAddress.pBlank[stAddressBlank.REGION] = "Москва";
-            Fermion.Tests.Jobs.Job.Wait<clDataInsertEventArgs>(h => companyAddress.eDataInsert += h, h => companyAddress.eDataInsert -= h, companyAddress.mBlankInsert);
+            Job.Wait<clDataInsertEventArgs>(h => companyAddress.eDataInsert += h, h => companyAddress.eDataInsert -= h, companyAddress.mBlankInsert);
             var company = new clJuridical(eDataTypes.List);
             company.pList = new[] { Enumerable.Repeat(string.Empty, 40).ToArray() };
             company.pList[0][28] = companyAddress.pBlank[stAddressBlank.ID];
