@@ -935,11 +935,7 @@ namespace SignMeLibrary
 
             bool status;
 
-            //Данные для тестирования
-            callParametersStat.login = @"STAT_LOGIN_PLACEHOLDER";
-            callParametersStat.password = @"STAT_PASSWORD_PLACEHOLDER";
             callParametersStat.uri = SignMeCommon.AuthorizationUrl;
-            //--
 
             ParametersForAuth parametersForAuth = new ParametersForAuth() { login = callParametersStat.login, password = callParametersStat.password };
 

@@ -110,6 +110,8 @@ namespace Fermion.Tests.SignMePart
             string file = NewFile("отчет");
             Assert.True(SignMeClient.File_4_SignatureSend(file, new CallParameters { accessKey = "partner-key" }));
             var stat = new CallParametersStat { start = DateTime.Today.ToString("yyyy-MM-dd"), finish = DateTime.Today.ToString("yyyy-MM-dd") };
+            Assert.False(SignMeClient.SignMeStatistic(stat));
+            stat = new CallParametersStat { login = "partner", password = "partner-password", start = stat.start, finish = stat.finish };
             Assert.True(SignMeClient.SignMeStatistic(stat), stat.errorDesc);
             Assert.Contains(Md5(file), Encoding.UTF8.GetString(stat.resultValueByte));
         }
