@@ -728,9 +728,9 @@ namespace DataPresenter
         internal bool mCollectionCopy(clJuridical oTarget, eJuridicalCollection eMode)
         {
             if (this.pAddressF != null && (eMode & eJuridicalCollection.AddressF) > 0) oTarget.pAddressF = this.pAddressF.mCopy();
-            if (this.pAddressJ != null && (eMode & eJuridicalCollection.AddressJ) > 0) oTarget.pAddressJ = this.pAddressF.mCopy(); // <-- Hack
+            if (this.pAddressJ != null && (eMode & eJuridicalCollection.AddressJ) > 0) oTarget.pAddressJ = this.pAddressJ.mCopy();
             if (this.pJuridicalJ != null && (eMode & eJuridicalCollection.JuridicalJ) > 0) oTarget.pJuridicalJ = this.pJuridicalJ.mCopy(eJuridicalCollection.Empty);
-            if (this.pJuridicalR != null && (eMode & eJuridicalCollection.JuridicalR) > 0) oTarget.pJuridicalR = this.pJuridicalJ.mCopy(eJuridicalCollection.Empty);
+            if (this.pJuridicalR != null && (eMode & eJuridicalCollection.JuridicalR) > 0) oTarget.pJuridicalR = this.pJuridicalR.mCopy(eJuridicalCollection.Empty);
             if (this.pLand != null && (eMode & eJuridicalCollection.Land) > 0) oTarget.pLand = this.pLand.mCopy();
 
             // копирование фильтра во вкладке

@@ -3,8 +3,8 @@ namespace DataPresenter
     using System;
 
     /// <summary>
-    /// Every value up to Document is a single bit, written one per hex nibble, for example Person =
-    /// 0x100000 = 1048576.
+    /// Every value is a single bit, written one per hex nibble up to Document, for example Person =
+    /// 0x100000 = 1048576; Payment, Address and Request take the free bits of the Land nibble.
     /// </summary>
     [Flags]
     internal enum ePackageCollection
@@ -18,9 +18,9 @@ namespace DataPresenter
         Person = 0x00100000,
         Realty = 0x01000000,
         Document = 0x10000000,
-        Payment = 0x10000001,
-        Address = 0x10000002,
-        Request = 0x10000003,
+        Payment = 0x00000002,
+        Address = 0x00000004,
+        Request = 0x00000008,
         All = Land |
             AddressF |
             AddressJ |

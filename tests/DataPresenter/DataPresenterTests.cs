@@ -35,6 +35,25 @@ namespace Fermion.Tests.DataPresenterPart
         }
 
         [Fact]
+        public void CollectionFlagsSelectTheirOwnParts()
+        {
+            var juridical = new clJuridical(eDataTypes.Blank);
+            juridical.mCollectionCreate(eJuridicalCollection.All, eDataTypes.Blank);
+            juridical.pAddressJ.pBlank[1] = "юридический";
+            juridical.pJuridicalR.pBlank[1] = "регистрирующий";
+            clJuridical copy = juridical.mCopy(eJuridicalCollection.All);
+            Assert.Equal("юридический", copy.pAddressJ.pBlank[1]);
+            Assert.Equal("регистрирующий", copy.pJuridicalR.pBlank[1]);
+
+            var package = new clPackage(eDataTypes.List);
+            package.mCollectionCreate(ePackageCollection.Document | ePackageCollection.Land, eDataTypes.List);
+            Assert.NotNull(package.pDocument);
+            Assert.Null(package.pPayment);
+            Assert.Null(package.pAddress);
+            Assert.Null(package.pRequest);
+        }
+
+        [Fact]
         public void RecordsArePackedAndUnpacked()
         {
             var record = new RecordsBeforeData { pBookNumber = "12", pRecordNumber = "345", pDate = new DateTime(2020, 3, 4) };
