@@ -49,9 +49,9 @@ namespace Common
 
         public static bool mEmailAddressValidate(string emailAddress)
         {
-            // Unanchored pattern, so any substring that looks like an address makes the whole
-            // input match.
-            Regex res = new Regex(@"\w+@[\w-]+?\.[a-zA-Z]{2,3}");
+            // Anchored pattern, so the whole input must be one address: its local part, one or
+            // more domain labels and a Latin top-level domain.
+            Regex res = new Regex(@"^[\w.+-]+@([\w-]+\.)+[a-zA-Z]{2,}$");
             if (res.IsMatch(emailAddress))
             { return true; }
             return false;

@@ -213,7 +213,7 @@ using System; using System.Text; using GalreTec; namespace GalreTec { 		public s
 	public const string FRMTPR0411 = "FRMTPR0411";
 
 	//Публикации и распоряжения (ФРМТ_АРХИВНЫЕ_ПУБЛИКАЦИИ, ФРМТ_АРХИВНЫЕ_ДОСМОТРЫ)
-	public const string FRMTPR0412 = "FRMTPR04012";
+	public const string FRMTPR0412 = "FRMTPR0412";
 
 	//Отчет о контроле документов до даты утилизации (реестр утилизации)
 	public const string FRMTPR0413 = "FRMTPR0413";

@@ -63,6 +63,8 @@ namespace Fermion.Tests.CommonPart
             Assert.True(clStringUtil.mEmailAddressValidate("p.zaitsev@my-office.ru"));
             Assert.True(clStringUtil.mEmailAddressValidate("info@mail2.ru"));
             Assert.False(clStringUtil.mEmailAddressValidate("user.example.com"));
+            Assert.True(clStringUtil.mEmailAddressValidate("i.petrov@mail.notary-77.info"));
+            Assert.False(clStringUtil.mEmailAddressValidate("почта: user@example.com, телефон 123"));
         }
 
         [Fact]

@@ -152,6 +152,7 @@ namespace Fermion.Tests.GalreTecPart
             var regions = new clRegionsAndTypesAndDates();
             Assert.Equal("79000000000", regions.GetOKATOforCode("01"));
             Assert.Equal("11111111111", regions.GetOKATOforCode("01,02"));
+            Assert.Equal(string.Empty, regions.GetOKATOforCode(string.Empty));
             Assert.Equal("02", regions.GetCodeforName("Башкортостан"));
             regions.SetChkRegCode("01, 03");
             Assert.Equal("01,03,", regions.GetchkRegionsStringCode());

@@ -25,6 +25,8 @@ namespace GalreTec
          string[] codes = code.Split(new[] { ',' }, System.StringSplitOptions.RemoveEmptyEntries);
          if (codes.Length > 1)
             return "11111111111";
+         if (codes.Length == 0)
+            return result;
 
          for (int i = 0; i < RegionsArrayLists.GetLength(0); i++)
          {
