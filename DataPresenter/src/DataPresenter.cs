@@ -339,7 +339,7 @@ namespace DataPresenter
         public void mFilesDataSend(Dictionary<string, byte[]> saFiles, long iIndex, string lnktId)
         {
             _iFileToAttachCount = saFiles.Values.Count(v => v != null);
-            clWorkQueue.pInstance.mAdd();
+            if (_iFileToAttachCount > 0) clWorkQueue.pInstance.mAdd();
 
             string fileName;
             long result = 0;
@@ -359,6 +359,7 @@ namespace DataPresenter
                 else
                 {
                     // stream передача: без callBack
+                    clWorkQueue.pInstance.mAdd();
                     using (FileStream stream = new System.IO.FileStream(fileKey, FileMode.Open, FileAccess.Read))
                     {
                         string[][] errors = clProxy.pProxyInstance.mStreamFilesDataSend(fileName, clUserData.pInstance.pEncUID, iIndex, lnktId, stream, out result);

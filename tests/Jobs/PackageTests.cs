@@ -127,13 +127,21 @@ namespace Fermion.Tests.Jobs
             Assert.True(package.mPackageRequestsSignCheck(packageId, out errors));
 
             // another document loaded into the same object lists only its own files; a small and a large file sent together answer once
+            // and leave the work count of other work as it was
             long other = NewDocument("CMFM_APCMN");
             Assert.Null(Job.Wait<clBlankLoadEventArgs>(h => document.eBlankLoad += h, h => document.eBlankLoad -= h, () => document.mBlankLoad(other)).pErrors);
             Assert.Empty(document.pAttachedFileList);
             string large = Path.Combine(folder, "план.pdf");
             File.WriteAllText(large, "%PDF");
+            int count = -1;
+            EventHandler<clWorkQueueCountChangeEventArgs> watch = (s, e) => count = e.pCount;
+            clWorkQueue.pInstance.mAdd();
+            clWorkQueue.pInstance.WorkCountChange += watch;
             Assert.Null(Job.Wait<clDataInsertEventArgs>(h => document.eDataInsert += h, h => document.eDataInsert -= h,
                 () => document.mFilesDataSend(new Dictionary<string, byte[]> { { file, File.ReadAllBytes(file) }, { large, null } }, other, "DOC_FILE  ")).pErrors);
+            clWorkQueue.pInstance.WorkCountChange -= watch;
+            clWorkQueue.pInstance.mSubtraction();
+            Assert.Equal(1, count);
             Job.Wait<clBlankLoadEventArgs>(h => document.eBlankLoad += h, h => document.eBlankLoad -= h, () => document.mBlankLoad(other));
             Assert.Equal(new[] { "xml", "pdf" }, document.pAttachedFileList.Select(f => f.pFileExtention).OrderByDescending(x => x).ToArray());
         }
