@@ -237,8 +237,9 @@ namespace DataPresenter
             try
             {
                 string[][] errors;
-                // The errors from this search are not checked; res is used directly.
                 var res = clProxy.pProxyInstance.mDocumentsSearch(query, clUserData.pInstance.pEncUID, out errors);
+                if (errors != null)
+                    throw new Exception(errors[0][1]);
 
                 foreach (var currRec in res)
                 {
