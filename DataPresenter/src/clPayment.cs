@@ -61,17 +61,22 @@ namespace DataPresenter {
             // otherwise the shared work queue never drains.
             clWorkQueue.pInstance.mAdd();
 
-            // The handler is subscribed on the shared proxy for each call and removed in the
-            // handler, so one subscription serves one request.
-            clProxy.pProxyInstance.mPaymentsSearchCompleted += new EventHandler<Common.FermionService.mPaymentsSearchCompletedEventArgs>(this.mPaymentsSearchCompleted);
-            clProxy.pProxyInstance.mPaymentsSearchAsync(searchParams, clUserData.pInstance.pEncUID);
+            // The handler is attached per call and detached on its own answer; the call's state
+            // object keeps it from handling the result of another search on the shared proxy.
+            object state = new object();
+            EventHandler<Common.FermionService.mPaymentsSearchCompletedEventArgs> handler = null;
+            handler = (sender, e) =>
+            {
+                if (e.UserState != state) { return; }
+                clProxy.pProxyInstance.mPaymentsSearchCompleted -= handler;
+                this.mPaymentsSearchCompleted(sender, e);
+            };
+            clProxy.pProxyInstance.mPaymentsSearchCompleted += handler;
+            clProxy.pProxyInstance.mPaymentsSearchAsync(searchParams, clUserData.pInstance.pEncUID, state);
         }
 
         /// <summary>Поиск платежей по условиям завершен</summary>
         private void mPaymentsSearchCompleted(object sender, Common.FermionService.mPaymentsSearchCompletedEventArgs e) {
-            // Unsubscribing first keeps a later search from firing this handler again for an older
-            // payment object.
-            clProxy.pProxyInstance.mPaymentsSearchCompleted -= new EventHandler<Common.FermionService.mPaymentsSearchCompletedEventArgs>(this.mPaymentsSearchCompleted);
             clWorkQueue.pInstance.mSubtraction();
             this.mSearchCompleted(e.Result, e.errors);
         }
