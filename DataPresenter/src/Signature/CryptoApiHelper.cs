@@ -23,6 +23,7 @@ namespace DataPresenter.Signature
         internal const string szOID_CP_GOST_R3411 = "1.2.643.2.2.9";
         internal static readonly IntPtr CERT_STORE_PROV_MSG = new IntPtr(1);
         internal static readonly IntPtr CERT_CHAIN_POLICY_BASE = new IntPtr(1);
+        internal const uint CERT_CHAIN_POLICY_IGNORE_ALL_REV_UNKNOWN_FLAGS = 0x00000F00;
 
         private const uint CERT_CHAIN_REVOCATION_CHECK_END_CERT = 0x10000000;
         private const uint CERT_CHAIN_REVOCATION_CHECK_CHAIN = 0x20000000;
@@ -169,7 +170,7 @@ namespace DataPresenter.Signature
         internal static extern int CertVerifyTimeValidity(IntPtr pTimeToVerify, IntPtr pCertInfo);
 
         [DllImport("crypt32.dll", SetLastError = true)]
-        internal static extern bool CertGetCertificateChain(IntPtr hChainEngine, IntPtr pCertContext, ref IntPtr pTime, IntPtr hAdditionalStore, ref CERT_CHAIN_PARA pChainPara, uint dwFlags, IntPtr pvReserved, ref IntPtr ppChainContext);
+        internal static extern bool CertGetCertificateChain(IntPtr hChainEngine, IntPtr pCertContext, IntPtr pTime, IntPtr hAdditionalStore, ref CERT_CHAIN_PARA pChainPara, uint dwFlags, IntPtr pvReserved, ref IntPtr ppChainContext);
 
         [DllImport("crypt32.dll", SetLastError = true)]
         internal static extern bool CertVerifyCertificateChainPolicy(IntPtr pszPolicyOID, IntPtr pChainContext, ref CERT_CHAIN_POLICY_PARA pPolicyPara, ref CERT_CHAIN_POLICY_STATUS pPolicyStatus);

@@ -723,6 +723,7 @@ namespace DataPresenter.Signature
                 //---------------------------------------------------
 
                 CERT_CHAIN_PARA chainPara = new CERT_CHAIN_PARA();
+                chainPara.cbSize = (uint)Marshal.SizeOf(chainPara);
                 IntPtr chainContext = new IntPtr();
                 IntPtr pTime = IntPtr.Zero;
                 // Builds the chain for the signer certificate with online revocation, excluding
@@ -730,7 +731,7 @@ namespace DataPresenter.Signature
                 CryptoApiHelper.CertGetCertificateChain(
                     IntPtr.Zero,																									// use the default chain engine
                     ptrCert,												// pointer to the end certificate
-                    ref pTime,																									// use the default time
+                    pTime,																									// use the default time
                     IntPtr.Zero,																									// no additional in-memory certificate store
                     ref chainPara,																									// build chain with no special chain parameters
                     CryptoApiHelper.MapRevocationFlags(X509RevocationMode.Online, X509RevocationFlag.ExcludeRoot),													// no additional	
@@ -738,10 +739,16 @@ namespace DataPresenter.Signature
                     ref chainContext);																									// A pointer to the returned context as output parameter
 
                 CERT_CHAIN_POLICY_PARA policyPara = new CERT_CHAIN_POLICY_PARA();
+                policyPara.cbSize = (uint)Marshal.SizeOf(policyPara);
+                // Revocation that can't be checked is let through; a revoked certificate is looked
+                // for below.
+                policyPara.dwFlags = CryptoApiHelper.CERT_CHAIN_POLICY_IGNORE_ALL_REV_UNKNOWN_FLAGS;
                 CERT_CHAIN_POLICY_STATUS status = new CERT_CHAIN_POLICY_STATUS(); ;
+                status.cbSize = (uint)Marshal.SizeOf(status);
 
 
-                // Only a failure of the call itself is turned into an exception here.
+                // A failure of the call, and a chain the base policy refuses (for example one that
+                // does not reach a trusted root), are turned into an exception here.
                 if (!CryptoApiHelper.CertVerifyCertificateChainPolicy(
                     CryptoApiHelper.CERT_CHAIN_POLICY_BASE,
                     chainContext,
@@ -749,6 +756,10 @@ namespace DataPresenter.Signature
                     ref status))
                 {
                     throw new CryptographicException("Проверка цепочки сертификатов #" + Marshal.GetLastWin32Error().ToString(), new Win32Exception(Marshal.GetLastWin32Error()));
+                }
+                if (status.dwError != 0)
+                {
+                    throw new CryptographicException("Проверка цепочки сертификатов #" + status.dwError.ToString(), new Win32Exception((int)status.dwError));
                 }
 
                 // Проверка отзыва сертификатов цепочки подписавшего
