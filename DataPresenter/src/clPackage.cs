@@ -276,6 +276,8 @@ namespace DataPresenter
             {
                 string[][] errors;
                 var pack = clProxy.pProxyInstance.mPackageGet(packageId, clUserData.pInstance.pEncUID, out errors);
+                if (errors != null)
+                    throw new Exception(errors[0][1]);
                 if (errors == null && pack != null)
                 {
                     long lPaymId = 0;

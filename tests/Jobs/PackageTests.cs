@@ -125,6 +125,7 @@ namespace Fermion.Tests.Jobs
             proxy.mFilesDataSend(File.ReadAllBytes(file + ".sig"), null, clTransliteration.Transliteration.Front("заявление.xml.sig"), "DOC_FILE  ", documentId, ref sUid, out errors);
             Assert.Null(errors);
             Assert.True(package.mPackageRequestsSignCheck(packageId, out errors));
+            Assert.Contains("ORA-20404", Assert.Throws<Exception>(() => package.mAllDocumentsInPackageSign(-1)).Message);
 
             // another document loaded into the same object lists only its own files; a small and a large file sent together answer once
             // and leave the work count of other work as it was
