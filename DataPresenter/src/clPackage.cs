@@ -278,7 +278,7 @@ namespace DataPresenter
                 var pack = clProxy.pProxyInstance.mPackageGet(packageId, clUserData.pInstance.pEncUID, out errors);
                 if (errors != null)
                     throw new Exception(errors[0][1]);
-                if (errors == null && pack != null)
+                if (pack != null)
                 {
                     long lPaymId = 0;
                     if (pack[4] != null)
